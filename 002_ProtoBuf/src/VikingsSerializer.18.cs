@@ -1,0 +1,1111 @@
+using System;
+using System.Collections.Generic;
+
+using ProtoBuf;
+using ProtoBuf.Serializers;
+using ProtoBuf.Meta;
+
+
+public sealed partial class VikingsSerializer : TypeModel
+{
+    /// <summary>
+    /// Merges into a when it is given, and creates the object lazily on the first field otherwise.
+    /// Field numbers: 1 account, 2 reward, 3 pool_type, 4 in_battle, 5 is_victory, 6 rating_diff, 7
+    /// hp_left, 8 loose_rating_diff.
+    /// </summary>
+    static Protobuf.Game.Account.PvpPool.PoolAccount Read(Protobuf.Game.Account.PvpPool.PoolAccount a, ProtoReader b)
+    {
+        // Declared outside the loop and reused if field 3 repeats, and the last value read wins.
+        // It reaches pool_type only after the switch accepts the number.
+        Protobuf.Game.Account.PvpPool.PoolType v3 = default(Protobuf.Game.Account.PvpPool.PoolType);
+        int f;
+        // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
+        // Fields may arrive in any order.
+        while ((f = b.ReadFieldHeader()) > 0)
+        {
+            switch (f)
+            {
+                case 1:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            // The new instance is registered with the reader right after it is
+                            // created and before any nested message is read, so the reader's
+                            // object tracking sees the parent before its children. Every branch
+                            // that creates the object repeats this pair.
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        // The current account is passed down, so a repeated field 1 merges into
+                        // the same Account instead of replacing it. The property is only assigned
+                        // when the nested read returns an object.
+                        Protobuf.Game.Account.PvpPool.PoolAccount v2 = a;
+                        Protobuf.Game.Account v4 = a.account;
+                        // StartSubItem limits the reader to the length prefix of the nested
+                        // message, and EndSubItem must be called with the same token once the
+                        // nested read is done. Skipping or reordering them leaves the outer loop
+                        // reading from the wrong position.
+                        SubItemToken v5 = ProtoReader.StartSubItem(b);
+                        Protobuf.Game.Account v6 = VikingsSerializer.Read(v4, b);
+                        ProtoReader.EndSubItem(v5, b);
+                        if (v6 != null)
+                            v2.account = v6;
+                        continue;
+                    }
+                    
+                case 2:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        Protobuf.Game.Account.PvpPool.PoolAccount v7 = a;
+                        Protobuf.Game.Money v9 = a.reward;
+                        SubItemToken v10 = ProtoReader.StartSubItem(b);
+                        Protobuf.Game.Money v11 = VikingsSerializer.Read(v9, b);
+                        ProtoReader.EndSubItem(v10, b);
+                        if (v11 != null)
+                            v7.reward = v11;
+                        continue;
+                    }
+                    
+                case 3:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        // The PoolAccount reader checks the same range as the standalone PoolType
+                        // reader, so both must change together when PoolType gains a member.
+                        Protobuf.Game.Account.PvpPool.PoolAccount v12 = a;
+                        int v13 = b.ReadInt32();
+                        switch (v13)
+                        {
+                            case 0:
+                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)0;
+                                break;
+                                
+                            case 1:
+                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)1;
+                                break;
+                                
+                            case 2:
+                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)2;
+                                break;
+                                
+                            case 3:
+                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)3;
+                                break;
+                                
+                            default:
+                                // Only 0 to 3 are accepted. Any other number, including a negative
+                                // one, goes to the reader's enum error instead of being stored.
+                                b.ThrowEnumException(typeof(Protobuf.Game.Account.PvpPool.PoolType), v13);
+                                break;
+                        }
+                        v12.pool_type = v3;
+                        continue;
+                    }
+                    
+                case 4:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        a.in_battle = b.ReadBoolean();
+                        continue;
+                    }
+                    
+                case 5:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        a.is_victory = b.ReadBoolean();
+                        continue;
+                    }
+                    
+                case 6:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        Protobuf.Game.Account.PvpPool.PoolAccount v14 = a;
+                        // The wire carries rating_diff as a zigzag varint, so the hint must come
+                        // before ReadInt32 or the raw number is taken as is. For example, -1 is
+                        // sent as 1 and 1 as 2, so without the hint a loss of 1 would read back as
+                        // a gain of 1.
+                        b.Hint(WireType.SignedVariant);
+                        v14.rating_diff = b.ReadInt32();
+                        continue;
+                    }
+                    
+                case 7:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        // Unsigned varint, so hp_left cannot hold a negative value on the wire.
+                        a.hp_left = b.ReadUInt32();
+                        continue;
+                    }
+                    
+                case 8:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        Protobuf.Game.Account.PvpPool.PoolAccount v15 = a;
+                        // Same zigzag hint as rating_diff. Whatever writes field 8 must also use
+                        // the signed varint encoding, or every value comes back changed: -2 is
+                        // sent as 3.
+                        b.Hint(WireType.SignedVariant);
+                        v15.loose_rating_diff = b.ReadInt32();
+                        continue;
+                    }
+                    
+                // Unknown field numbers are kept rather than dropped, so a message from a newer
+                // schema survives a read and write round trip. The cast assumes PoolAccount
+                // implements IExtensible.
+                default:
+                    if (a == null)
+                    {
+                        a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                        ProtoReader.NoteObject(a, b);
+                    }
+                    b.AppendExtensionData((IExtensible)a);
+                    continue;
+            }
+        }
+
+        // A message with no fields still yields a non-null instance, so callers never receive null
+        // from this method.
+        if (a == null)
+        {
+            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+            ProtoReader.NoteObject(a, b);
+        }
+        return a;
+    }
+    
+    /// <summary>
+    /// The enum is written as field 1, a plain varint, so it can stand as a message on its own.
+    /// Only 0 to 27 can be written. A new ModeTypes member needs a case here and in the matching
+    /// Read, or it throws on one side.
+    /// </summary>
+    static void Write(Protobuf.Game.Arena.ModeTypes a, ProtoWriter b)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        // The cast to int and back makes the switch compare the numeric value, so an undefined
+        // number stored in the enum reaches the default branch.
+        switch ((Protobuf.Game.Arena.ModeTypes)(int)a)
+        {
+            case (Protobuf.Game.Arena.ModeTypes)0:
+                ProtoWriter.WriteInt32((int)0, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)1:
+                ProtoWriter.WriteInt32((int)1, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)2:
+                ProtoWriter.WriteInt32((int)2, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)3:
+                ProtoWriter.WriteInt32((int)3, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)4:
+                ProtoWriter.WriteInt32((int)4, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)5:
+                ProtoWriter.WriteInt32((int)5, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)6:
+                ProtoWriter.WriteInt32((int)6, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)7:
+                ProtoWriter.WriteInt32((int)7, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)8:
+                ProtoWriter.WriteInt32((int)8, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)9:
+                ProtoWriter.WriteInt32((int)9, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)10:
+                ProtoWriter.WriteInt32((int)10, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)11:
+                ProtoWriter.WriteInt32((int)11, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)12:
+                ProtoWriter.WriteInt32((int)12, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)13:
+                ProtoWriter.WriteInt32((int)13, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)14:
+                ProtoWriter.WriteInt32((int)14, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)15:
+                ProtoWriter.WriteInt32((int)15, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)16:
+                ProtoWriter.WriteInt32((int)16, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)17:
+                ProtoWriter.WriteInt32((int)17, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)18:
+                ProtoWriter.WriteInt32((int)18, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)19:
+                ProtoWriter.WriteInt32((int)19, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)20:
+                ProtoWriter.WriteInt32((int)20, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)21:
+                ProtoWriter.WriteInt32((int)21, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)22:
+                ProtoWriter.WriteInt32((int)22, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)23:
+                ProtoWriter.WriteInt32((int)23, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)24:
+                ProtoWriter.WriteInt32((int)24, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)25:
+                ProtoWriter.WriteInt32((int)25, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)26:
+                ProtoWriter.WriteInt32((int)26, b);
+                break;
+                
+            case (Protobuf.Game.Arena.ModeTypes)27:
+                ProtoWriter.WriteInt32((int)27, b);
+                break;
+                
+            default:
+                ProtoWriter.ThrowEnumException(b, (object)a);
+                break;
+        }
+    }
+    
+    /// <summary>
+    /// a is ignored. The value comes only from the stream, and the field header has already been
+    /// consumed by the caller.
+    /// </summary>
+    static Protobuf.Game.Arena.ModeTypes Read(Protobuf.Game.Arena.ModeTypes a, ProtoReader b)
+    {
+        Protobuf.Game.Arena.ModeTypes v1 = default(Protobuf.Game.Arena.ModeTypes);
+        // Read as a plain varint with no zigzag, which matches the Write above. Numbers outside 0
+        // to 27 raise the reader's enum error.
+        int v2 = b.ReadInt32();
+        switch (v2)
+        {
+            case 0:
+                v1 = (Protobuf.Game.Arena.ModeTypes)0;
+                break;
+                
+            case 1:
+                v1 = (Protobuf.Game.Arena.ModeTypes)1;
+                break;
+                
+            case 2:
+                v1 = (Protobuf.Game.Arena.ModeTypes)2;
+                break;
+                
+            case 3:
+                v1 = (Protobuf.Game.Arena.ModeTypes)3;
+                break;
+                
+            case 4:
+                v1 = (Protobuf.Game.Arena.ModeTypes)4;
+                break;
+                
+            case 5:
+                v1 = (Protobuf.Game.Arena.ModeTypes)5;
+                break;
+                
+            case 6:
+                v1 = (Protobuf.Game.Arena.ModeTypes)6;
+                break;
+                
+            case 7:
+                v1 = (Protobuf.Game.Arena.ModeTypes)7;
+                break;
+                
+            case 8:
+                v1 = (Protobuf.Game.Arena.ModeTypes)8;
+                break;
+                
+            case 9:
+                v1 = (Protobuf.Game.Arena.ModeTypes)9;
+                break;
+                
+            case 10:
+                v1 = (Protobuf.Game.Arena.ModeTypes)10;
+                break;
+                
+            case 11:
+                v1 = (Protobuf.Game.Arena.ModeTypes)11;
+                break;
+                
+            case 12:
+                v1 = (Protobuf.Game.Arena.ModeTypes)12;
+                break;
+                
+            case 13:
+                v1 = (Protobuf.Game.Arena.ModeTypes)13;
+                break;
+                
+            case 14:
+                v1 = (Protobuf.Game.Arena.ModeTypes)14;
+                break;
+                
+            case 15:
+                v1 = (Protobuf.Game.Arena.ModeTypes)15;
+                break;
+                
+            case 16:
+                v1 = (Protobuf.Game.Arena.ModeTypes)16;
+                break;
+                
+            case 17:
+                v1 = (Protobuf.Game.Arena.ModeTypes)17;
+                break;
+                
+            case 18:
+                v1 = (Protobuf.Game.Arena.ModeTypes)18;
+                break;
+                
+            case 19:
+                v1 = (Protobuf.Game.Arena.ModeTypes)19;
+                break;
+                
+            case 20:
+                v1 = (Protobuf.Game.Arena.ModeTypes)20;
+                break;
+                
+            case 21:
+                v1 = (Protobuf.Game.Arena.ModeTypes)21;
+                break;
+                
+            case 22:
+                v1 = (Protobuf.Game.Arena.ModeTypes)22;
+                break;
+                
+            case 23:
+                v1 = (Protobuf.Game.Arena.ModeTypes)23;
+                break;
+                
+            case 24:
+                v1 = (Protobuf.Game.Arena.ModeTypes)24;
+                break;
+                
+            case 25:
+                v1 = (Protobuf.Game.Arena.ModeTypes)25;
+                break;
+                
+            case 26:
+                v1 = (Protobuf.Game.Arena.ModeTypes)26;
+                break;
+                
+            case 27:
+                v1 = (Protobuf.Game.Arena.ModeTypes)27;
+                break;
+                
+            default:
+                b.ThrowEnumException(typeof(Protobuf.Game.Arena.ModeTypes), v2);
+                break;
+        }
+        return v1;
+    }
+    
+    static void Write(Protobuf.Game.Booster.AbilityBooster a, ProtoWriter b)
+    {
+        // Only the exact type can be written, because no subtypes are mapped for AbilityBooster. a
+        // must be non-null, since GetType is called on it before anything else.
+        if (a.GetType() != typeof(Protobuf.Game.Booster.AbilityBooster))
+            ThrowUnexpectedSubtype(typeof(Protobuf.Game.Booster.AbilityBooster), a.GetType());
+        Protobuf.Game.Ability v1 = a.ability;
+        if (v1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+            // WireType.String marks the field as length-delimited. The sub-item token must be
+            // closed by EndSubItem after the nested Write so the length prefix is filled in.
+            SubItemToken v2 = ProtoWriter.StartSubItem((object)v1, b);
+            VikingsSerializer.Write(v1, b);
+            ProtoWriter.EndSubItem(v2, b);
+        }
+        int v3 = a.grade;
+        // Zero values are not written at all. On read, an absent grade or weight leaves whatever
+        // the new instance already holds, so a nonzero default in the type would turn a written 0
+        // into that default.
+        if (v3 != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteInt32((int)v3, b);
+        }
+        int v4 = a.weight;
+        if (v4 != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+            ProtoWriter.WriteInt32((int)v4, b);
+        }
+        // Fields kept from an earlier read are appended after the known ones, so unknown data
+        // passes through unchanged.
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+    
+    /// <summary>
+    /// Field numbers must match Write: 1 ability, 2 grade, 3 weight. Unknown fields go to extension
+    /// data.
+    /// </summary>
+    static Protobuf.Game.Booster.AbilityBooster Read(Protobuf.Game.Booster.AbilityBooster a, ProtoReader b)
+    {
+        int f;
+        while ((f = b.ReadFieldHeader()) > 0)
+        {
+            switch (f)
+            {
+                case 1:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Booster.AbilityBooster();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        Protobuf.Game.Booster.AbilityBooster v2 = a;
+                        Protobuf.Game.Ability v4 = a.ability;
+                        SubItemToken v5 = ProtoReader.StartSubItem(b);
+                        // The existing ability is passed in, so a repeated field 1 merges into it
+                        // rather than replacing it.
+                        Protobuf.Game.Ability v6 = VikingsSerializer.Read(v4, b);
+                        ProtoReader.EndSubItem(v5, b);
+                        if (v6 != null)
+                            v2.ability = v6;
+                        continue;
+                    }
+                    
+                case 2:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Booster.AbilityBooster();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        // Plain varint with no zigzag hint, matching Write. A negative grade is
+                        // therefore sign-extended and takes ten bytes on the wire.
+                        a.grade = b.ReadInt32();
+                        continue;
+                    }
+                    
+                case 3:
+                    {
+                        if (a == null)
+                        {
+                            a = new Protobuf.Game.Booster.AbilityBooster();
+                            ProtoReader.NoteObject(a, b);
+                        }
+                        a.weight = b.ReadInt32();
+                        continue;
+                    }
+                    
+                default:
+                    if (a == null)
+                    {
+                        a = new Protobuf.Game.Booster.AbilityBooster();
+                        ProtoReader.NoteObject(a, b);
+                    }
+                    b.AppendExtensionData((IExtensible)a);
+                    continue;
+            }
+        }
+
+        if (a == null)
+        {
+            a = new Protobuf.Game.Booster.AbilityBooster();
+            ProtoReader.NoteObject(a, b);
+        }
+        return a;
+    }
+    
+    /// <summary>
+    /// Same layout as ModeTypes: field 1, varint, accepting only 0 to 3. Keep the cases in step
+    /// with the PoolType reader here and with the inline switch in the PoolAccount reader.
+    /// </summary>
+    static void Write(Protobuf.Game.Account.PvpPool.PoolType a, ProtoWriter b)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        switch ((Protobuf.Game.Account.PvpPool.PoolType)(int)a)
+        {
+            case (Protobuf.Game.Account.PvpPool.PoolType)0:
+                ProtoWriter.WriteInt32((int)0, b);
+                break;
+                
+            case (Protobuf.Game.Account.PvpPool.PoolType)1:
+                ProtoWriter.WriteInt32((int)1, b);
+                break;
+                
+            case (Protobuf.Game.Account.PvpPool.PoolType)2:
+                ProtoWriter.WriteInt32((int)2, b);
+                break;
+                
+            case (Protobuf.Game.Account.PvpPool.PoolType)3:
+                ProtoWriter.WriteInt32((int)3, b);
+                break;
+                
+            default:
+                ProtoWriter.ThrowEnumException(b, (object)a);
+                break;
+        }
+    }
+    
+    /// <summary>
+    /// a is ignored. Numbers outside 0 to 3 raise the reader's enum error instead of returning the
+    /// default.
+    /// </summary>
+    static Protobuf.Game.Account.PvpPool.PoolType Read(Protobuf.Game.Account.PvpPool.PoolType a, ProtoReader b)
+    {
+        Protobuf.Game.Account.PvpPool.PoolType v1 = default(Protobuf.Game.Account.PvpPool.PoolType);
+        int v2 = b.ReadInt32();
+        switch (v2)
+        {
+            case 0:
+                v1 = (Protobuf.Game.Account.PvpPool.PoolType)0;
+                break;
+                
+            case 1:
+                v1 = (Protobuf.Game.Account.PvpPool.PoolType)1;
+                break;
+                
+            case 2:
+                v1 = (Protobuf.Game.Account.PvpPool.PoolType)2;
+                break;
+                
+            case 3:
+                v1 = (Protobuf.Game.Account.PvpPool.PoolType)3;
+                break;
+                
+            default:
+                b.ThrowEnumException(typeof(Protobuf.Game.Account.PvpPool.PoolType), v2);
+                break;
+        }
+        return v1;
+    }
+    
+    /// <summary>
+    /// The key returned here is the number used by the Serialize and Deserialize switches, and -1
+    /// means the type does not belong to this model. knownTypes must map each type to the same
+    /// number those switches use.
+    /// </summary>
+    protected override int GetKeyImpl(Type a)
+    {
+        int value;
+        if (knownTypes.TryGetValue(a, out value))
+            return value;
+        else
+            return -1;	
+    }
+    
+    /// <summary>
+    /// a is the key from GetKeyImpl and b must be an instance of the type mapped to that key, or
+    /// the cast throws. A key outside 0 to 71 writes nothing.
+    /// </summary>
+    protected override void Serialize(int a, object b, ProtoWriter c)
+    {
+        switch (a)
+        {
+            case 0:
+                Write((Protobuf.Game.StaticData)b, c);
+                break;
+                
+            case 1:
+                Write((Protobuf.Game.Ability)b, c);
+                break;
+                
+            case 2:
+                Write((Protobuf.Game.Account)b, c);
+                break;
+                
+            case 3:
+                Write((Protobuf.Game.Action)b, c);
+                break;
+                
+            case 4:
+                Write((Protobuf.Game.Arena)b, c);
+                break;
+                
+            case 5:
+                Write((Protobuf.Game.Adventure)b, c);
+                break;
+                
+            case 6:
+                Write((Protobuf.Game.Bank)b, c);
+                break;
+                
+            case 7:
+                Write((Protobuf.Game.Effect)b, c);
+                break;
+                
+            case 8:
+                Write((Protobuf.Game.EquipItem)b, c);
+                break;
+                
+            case 9:
+                Write((Protobuf.Game.Hero)b, c);
+                break;
+                
+            case 10:
+                Write((Protobuf.Game.Item)b, c);
+                break;
+                
+            case 11:
+                Write((Protobuf.Game.LevelDependency)b, c);
+                break;
+                
+            case 12:
+                Write((Protobuf.Game.Map)b, c);
+                break;
+                
+            case 13:
+                Write((Protobuf.Game.Money)b, c);
+                break;
+                
+            case 14:
+                Write((Protobuf.Game.StaticObject)b, c);
+                break;
+                
+            case 15:
+                Write((Protobuf.Game.Stats)b, c);
+                break;
+                
+            case 16:
+                Write((Protobuf.Game.Viking)b, c);
+                break;
+                
+            case 17:
+                Write((Protobuf.Game.DailyBonus)b, c);
+                break;
+                
+            case 18:
+                Write((Protobuf.Game.Payment)b, c);
+                break;
+                
+            case 19:
+                Write((Protobuf.Game.DeviceType)b, c);
+                break;
+                
+            case 20:
+                Write((Protobuf.Game.BugReport)b, c);
+                break;
+                
+            case 21:
+                Write((Protobuf.Game.Mission)b, c);
+                break;
+                
+            case 22:
+                Write((Protobuf.Game.HighScores)b, c);
+                break;
+                
+            case 23:
+                Write((Protobuf.Game.RatingPrize)b, c);
+                break;
+                
+            case 24:
+                Write((Protobuf.Dictionary)b, c);
+                break;
+                
+            case 25:
+                Write((Protobuf.ErrorMessage)b, c);
+                break;
+                
+            case 26:
+                Write((Protobuf.Storage)b, c);
+                break;
+                
+            case 27:
+                Write((Protobuf.Gateway.Transport)b, c);
+                break;
+                
+            case 28:
+                Write((Protobuf.Game.AbilitySchool)b, c);
+                break;
+                
+            case 29:
+                Write((Protobuf.Game.Account.Notifications)b, c);
+                break;
+                
+            case 30:
+                Write((Protobuf.Game.Account.Settings)b, c);
+                break;
+                
+            case 31:
+                Write((Protobuf.Game.Account.ArenaResult)b, c);
+                break;
+                
+            case 32:
+                Write((Protobuf.Game.Account.AdventureResult)b, c);
+                break;
+                
+            case 33:
+                Write((Protobuf.Game.Account.OwnViking)b, c);
+                break;
+                
+            case 34:
+                Write((Protobuf.Game.Account.OwnAbility)b, c);
+                break;
+                
+            case 35:
+                Write((Protobuf.Game.Account.EnergyPrice)b, c);
+                break;
+                
+            case 36:
+                Write((Protobuf.Game.Account.Request)b, c);
+                break;
+                
+            case 37:
+                Write((Protobuf.Game.Account.AdventureProgress)b, c);
+                break;
+                
+            case 38:
+                Write((Protobuf.Game.Account.Transaction)b, c);
+                break;
+                
+            case 39:
+                Write((Protobuf.Game.Account.ClientLog)b, c);
+                break;
+                
+            case 40:
+                Write((Protobuf.Game.Account.PvpPool)b, c);
+                break;
+                
+            case 41:
+                Write((Protobuf.Game.Account.OwnRatingPrize)b, c);
+                break;
+                
+            case 42:
+                Write((Protobuf.Game.Action.ActionTarget)b, c);
+                break;
+                
+            case 43:
+                Write((Protobuf.Game.Action.ActionTrigger)b, c);
+                break;
+                
+            case 44:
+                Write((Protobuf.Game.Arena.ArenaAward)b, c);
+                break;
+                
+            case 45:
+                Write((Protobuf.Game.Arena.ArenaMode)b, c);
+                break;
+                
+            case 46:
+                Write((Protobuf.Game.Bank.Currency)b, c);
+                break;
+                
+            case 47:
+                Write((Protobuf.Game.Bank.BankItem)b, c);
+                break;
+                
+            case 48:
+                Write((Protobuf.Game.Effect.EffectType)b, c);
+                break;
+                
+            case 49:
+                Write((Protobuf.Game.Effect.Special)b, c);
+                break;
+                
+            case 50:
+                Write((Protobuf.Game.Item.ItemType)b, c);
+                break;
+                
+            case 51:
+                Write((Protobuf.Game.LevelDependency.PlayerLevel)b, c);
+                break;
+                
+            case 52:
+                Write((Protobuf.Game.StaticObject.SpecialEffect)b, c);
+                break;
+                
+            case 53:
+                Write((Protobuf.Game.Viking.SlotRequirement)b, c);
+                break;
+                
+            case 54:
+                Write((Protobuf.Game.Payment.PaymentType)b, c);
+                break;
+                
+            case 55:
+                Write((Protobuf.Game.Payment.Playmarket)b, c);
+                break;
+                
+            case 56:
+                Write((Protobuf.Game.Payment.Appstore)b, c);
+                break;
+                
+            case 57:
+                Write((Protobuf.Game.BugReport.ReportType)b, c);
+                break;
+                
+            case 58:
+                Write((Protobuf.Game.HighScores.Score)b, c);
+                break;
+                
+            case 59:
+                Write((Protobuf.Dictionary.Diff)b, c);
+                break;
+                
+            case 60:
+                Write((Protobuf.Game.Booster)b, c);
+                break;
+                
+            case 61:
+                Write((Protobuf.Gateway.Transport.Command)b, c);
+                break;
+                
+            case 62:
+                Write((Protobuf.Gateway.Transport.Error)b, c);
+                break;
+                
+            case 63:
+                Write((Protobuf.Game.Account.Notifications.BeatenFriendData)b, c);
+                break;
+                
+            case 64:
+                Write((Protobuf.Game.Account.OwnEquipItem)b, c);
+                break;
+                
+            case 65:
+                Write((Protobuf.Game.Account.OwnSlot)b, c);
+                break;
+                
+            case 66:
+                Write((Protobuf.Game.Account.ResourceType)b, c);
+                break;
+                
+            case 67:
+                Write((Protobuf.Game.Account.ClientLogType)b, c);
+                break;
+                
+            case 68:
+                Write((Protobuf.Game.Account.PvpPool.PoolAccount)b, c);
+                break;
+                
+            case 69:
+                Write((Protobuf.Game.Arena.ModeTypes)b, c);
+                break;
+                
+            case 70:
+                Write((Protobuf.Game.Booster.AbilityBooster)b, c);
+                break;
+                
+            case 71:
+                Write((Protobuf.Game.Account.PvpPool.PoolType)b, c);
+                break;
+                
+        }
+    }
+    
+    /// <summary>
+    /// b is the existing instance to merge into, or null to create a new one. The key-to-type
+    /// mapping must match Serialize exactly. Any other key returns null.
+    /// </summary>
+    protected override object Deserialize(int a, object b, ProtoReader c)
+    {
+        switch (a)
+        {
+            case 0:
+                return Read((Protobuf.Game.StaticData)b, c);
+            case 1:
+                return Read((Protobuf.Game.Ability)b, c);
+            case 2:
+                return Read((Protobuf.Game.Account)b, c);
+            case 3:
+                return Read((Protobuf.Game.Action)b, c);
+            case 4:
+                return Read((Protobuf.Game.Arena)b, c);
+            case 5:
+                return Read((Protobuf.Game.Adventure)b, c);
+            case 6:
+                return Read((Protobuf.Game.Bank)b, c);
+            case 7:
+                return Read((Protobuf.Game.Effect)b, c);
+            case 8:
+                return Read((Protobuf.Game.EquipItem)b, c);
+            case 9:
+                return Read((Protobuf.Game.Hero)b, c);
+            case 10:
+                return Read((Protobuf.Game.Item)b, c);
+            case 11:
+                return Read((Protobuf.Game.LevelDependency)b, c);
+            case 12:
+                return Read((Protobuf.Game.Map)b, c);
+            case 13:
+                return Read((Protobuf.Game.Money)b, c);
+            case 14:
+                return Read((Protobuf.Game.StaticObject)b, c);
+            case 15:
+                return Read((Protobuf.Game.Stats)b, c);
+            case 16:
+                return Read((Protobuf.Game.Viking)b, c);
+            case 17:
+                return Read((Protobuf.Game.DailyBonus)b, c);
+            case 18:
+                return Read((Protobuf.Game.Payment)b, c);
+            case 19:
+                // This key goes through a helper taking the untyped value instead of the typed
+                // Read overloads used for message types.
+                return ReadDeviceType(b, c);
+            case 20:
+                return Read((Protobuf.Game.BugReport)b, c);
+            case 21:
+                return Read((Protobuf.Game.Mission)b, c);
+            case 22:
+                return Read((Protobuf.Game.HighScores)b, c);
+            case 23:
+                return Read((Protobuf.Game.RatingPrize)b, c);
+            case 24:
+                return Read((Protobuf.Dictionary)b, c);
+            case 25:
+                return Read((Protobuf.ErrorMessage)b, c);
+            case 26:
+                return Read((Protobuf.Storage)b, c);
+            case 27:
+                return Read((Protobuf.Gateway.Transport)b, c);
+            case 28:
+                return Read((Protobuf.Game.AbilitySchool)b, c);
+            case 29:
+                return Read((Protobuf.Game.Account.Notifications)b, c);
+            case 30:
+                return Read((Protobuf.Game.Account.Settings)b, c);
+            case 31:
+                return Read((Protobuf.Game.Account.ArenaResult)b, c);
+            case 32:
+                return Read((Protobuf.Game.Account.AdventureResult)b, c);
+            case 33:
+                return Read((Protobuf.Game.Account.OwnViking)b, c);
+            case 34:
+                return Read((Protobuf.Game.Account.OwnAbility)b, c);
+            case 35:
+                return Read((Protobuf.Game.Account.EnergyPrice)b, c);
+            case 36:
+                return Read((Protobuf.Game.Account.Request)b, c);
+            case 37:
+                return Read((Protobuf.Game.Account.AdventureProgress)b, c);
+            case 38:
+                return Read((Protobuf.Game.Account.Transaction)b, c);
+            case 39:
+                return Read((Protobuf.Game.Account.ClientLog)b, c);
+            case 40:
+                return Read((Protobuf.Game.Account.PvpPool)b, c);
+            case 41:
+                return Read((Protobuf.Game.Account.OwnRatingPrize)b, c);
+            case 42:
+                return ReadActionTarget(b, c);
+            case 43:
+                return ReadActionTrigger(b, c);
+            case 44:
+                return Read((Protobuf.Game.Arena.ArenaAward)b, c);
+            case 45:
+                return Read((Protobuf.Game.Arena.ArenaMode)b, c);
+            case 46:
+                return ReadCurrency(b, c);
+            case 47:
+                return Read((Protobuf.Game.Bank.BankItem)b, c);
+            case 48:
+                return ReadEffectType(b, c);
+            case 49:
+                return ReadSpecial(b, c);
+            case 50:
+                return ReadItemType(b, c);
+            case 51:
+                return Read((Protobuf.Game.LevelDependency.PlayerLevel)b, c);
+            case 52:
+                return ReadSpecialEffect(b, c);
+            case 53:
+                return Read((Protobuf.Game.Viking.SlotRequirement)b, c);
+            case 54:
+                return ReadPaymentType(b, c);
+            case 55:
+                return Read((Protobuf.Game.Payment.Playmarket)b, c);
+            case 56:
+                return Read((Protobuf.Game.Payment.Appstore)b, c);
+            case 57:
+                return ReadReportType(b, c);
+            case 58:
+                return Read((Protobuf.Game.HighScores.Score)b, c);
+            case 59:
+                return ReadDiff(b, c);
+            case 60:
+                return Read((Protobuf.Game.Booster)b, c);
+            case 61:
+                return ReadCommand(b, c);
+            case 62:
+                return ReadError(b, c);
+            case 63:
+                return Read((Protobuf.Game.Account.Notifications.BeatenFriendData)b, c);
+            case 64:
+                return Read((Protobuf.Game.Account.OwnEquipItem)b, c);
+            case 65:
+                return Read((Protobuf.Game.Account.OwnSlot)b, c);
+            case 66:
+                return ReadResourceType(b, c);
+            case 67:
+                return ReadClientLogType(b, c);
+            case 68:
+                return Read((Protobuf.Game.Account.PvpPool.PoolAccount)b, c);
+            case 69:
+                // ModeTypes is an enum, so a null b cannot be cast to it the way message types are
+                // cast. It goes through a helper that takes the boxed value.
+                return ReadModeTypes(b, c);
+            case 70:
+                return Read((Protobuf.Game.Booster.AbilityBooster)b, c);
+            case 71:
+                // PoolType is an enum too and is handled the same way as key 69.
+                return ReadPoolType(b, c);
+            default:
+                return null;
+        }
+    }
+}
