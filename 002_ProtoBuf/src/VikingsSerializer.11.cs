@@ -52,7 +52,7 @@ public sealed partial class VikingsSerializer : TypeModel
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							// Passing null makes the element reader create a fresh ErrorMessage
 							// for each entry, so list entries never share an instance.
-							ErrorMessage item = VikingsSerializer.Read(null, source);
+							ErrorMessage item = VikingsSerializer.Read((ErrorMessage)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -75,10 +75,9 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Arena> target = arenas;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							// The overload is chosen by the static type of the first argument.
-							// Here that is Arena, through the declared type of item, which selects
-							// the Arena reader.
-							global::Protobuf.Game.Arena item = VikingsSerializer.Read(null, source);
+							// The overload is chosen by the static type of the first argument, so
+							// the null is cast to Arena to select the Arena reader.
+							global::Protobuf.Game.Arena item = VikingsSerializer.Read((global::Protobuf.Game.Arena)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -97,7 +96,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Map> target = maps;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Map item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Map item = VikingsSerializer.Read((global::Protobuf.Game.Map)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -116,7 +115,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.StaticObject> target = staticObjects;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.StaticObject item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.StaticObject item = VikingsSerializer.Read((global::Protobuf.Game.StaticObject)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -135,7 +134,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Viking> target = vikings;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Viking item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Viking item = VikingsSerializer.Read((global::Protobuf.Game.Viking)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -154,7 +153,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Hero> target = heroes;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Hero item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Hero item = VikingsSerializer.Read((global::Protobuf.Game.Hero)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -173,7 +172,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Ability> target = abilities;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Ability item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Ability item = VikingsSerializer.Read((global::Protobuf.Game.Ability)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -196,7 +195,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<Protobuf.Game.Action> target = actions;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Action item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Action item = VikingsSerializer.Read((global::Protobuf.Game.Action)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add( item);
 						}
@@ -215,7 +214,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Effect> target = effects;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Effect item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Effect item = VikingsSerializer.Read((global::Protobuf.Game.Effect)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add( item);
 						}
@@ -236,7 +235,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Item> target = items;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Item item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Item item = VikingsSerializer.Read((global::Protobuf.Game.Item)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -258,7 +257,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Account> target = accounts;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Account item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Account item = VikingsSerializer.Read((global::Protobuf.Game.Account)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -279,7 +278,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Account> target = defaultAccounts;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Account item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Account item = VikingsSerializer.Read((global::Protobuf.Game.Account)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -298,7 +297,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.LevelDependency> target = levelDependencies;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.LevelDependency item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.LevelDependency item = VikingsSerializer.Read((global::Protobuf.Game.LevelDependency)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -318,7 +317,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Bank> target = offers;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Bank item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Bank item = VikingsSerializer.Read((global::Protobuf.Game.Bank)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -337,7 +336,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.EquipItem> target = equipItems;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.EquipItem item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.EquipItem item = VikingsSerializer.Read((global::Protobuf.Game.EquipItem)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -356,7 +355,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.DailyBonus> target = dailyBonuses;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.DailyBonus item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.DailyBonus item = VikingsSerializer.Read((global::Protobuf.Game.DailyBonus)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -375,7 +374,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Payment> target = payments;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Payment item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Payment item = VikingsSerializer.Read((global::Protobuf.Game.Payment)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -394,7 +393,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.BugReport> target = bugReports;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.BugReport item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.BugReport item = VikingsSerializer.Read((global::Protobuf.Game.BugReport)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -413,7 +412,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Adventure> target = adventures;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Adventure item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Adventure item = VikingsSerializer.Read((global::Protobuf.Game.Adventure)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -434,7 +433,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.StaticData> target = staticData;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.StaticData item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.StaticData item = VikingsSerializer.Read((global::Protobuf.Game.StaticData)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -453,7 +452,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Mission> target = missions;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Mission item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Mission item = VikingsSerializer.Read((global::Protobuf.Game.Mission)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -472,7 +471,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.HighScores> target = highScores;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.HighScores item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.HighScores item = VikingsSerializer.Read((global::Protobuf.Game.HighScores)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -491,7 +490,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.AbilitySchool> target = abilitySchools;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.AbilitySchool item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.AbilitySchool item = VikingsSerializer.Read((global::Protobuf.Game.AbilitySchool)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -510,7 +509,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.Booster> target = boosters;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.Booster item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.Booster item = VikingsSerializer.Read((global::Protobuf.Game.Booster)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}
@@ -529,7 +528,7 @@ public sealed partial class VikingsSerializer : TypeModel
 						{
 							List<global::Protobuf.Game.RatingPrize> target = ratingPrizes;
 							SubItemToken token = ProtoReader.StartSubItem(source);
-							global::Protobuf.Game.RatingPrize item = VikingsSerializer.Read(null, source);
+							global::Protobuf.Game.RatingPrize item = VikingsSerializer.Read((global::Protobuf.Game.RatingPrize)null, source);
 							ProtoReader.EndSubItem(token, source);
 							target.Add(item);
 						}

@@ -907,4 +907,94 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
     }
     return a;
   }
+
+  /// <summary>
+  /// BeatenFriendData declares no fields of its own: Write writes back the extension data, and Read keeps
+  /// every field it meets as extension data.
+  /// </summary>
+  private static void Write(Protobuf.Game.Account.Notifications.BeatenFriendData a, ProtoBuf.ProtoWriter b)
+  {
+    if (a.GetType() != typeof(Protobuf.Game.Account.Notifications.BeatenFriendData))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.Notifications.BeatenFriendData), a.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+  }
+
+  private static Protobuf.Game.Account.Notifications.BeatenFriendData Read(Protobuf.Game.Account.Notifications.BeatenFriendData a, ProtoBuf.ProtoReader b)
+  {
+    while (b.ReadFieldHeader() > 0)
+    {
+      if (a == null)
+      {
+        a = new Protobuf.Game.Account.Notifications.BeatenFriendData();
+        ProtoBuf.ProtoReader.NoteObject(a, b);
+      }
+      b.AppendExtensionData(a);
+    }
+    if (a == null)
+    {
+      a = new Protobuf.Game.Account.Notifications.BeatenFriendData();
+      ProtoBuf.ProtoReader.NoteObject(a, b);
+    }
+    return a;
+  }
+
+  /// <summary>
+  /// OwnEquipItem declares no fields of its own: Write writes back the extension data, and Read keeps
+  /// every field it meets as extension data.
+  /// </summary>
+  private static void Write(Protobuf.Game.Account.OwnEquipItem a, ProtoBuf.ProtoWriter b)
+  {
+    if (a.GetType() != typeof(Protobuf.Game.Account.OwnEquipItem))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.OwnEquipItem), a.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+  }
+
+  private static Protobuf.Game.Account.OwnEquipItem Read(Protobuf.Game.Account.OwnEquipItem a, ProtoBuf.ProtoReader b)
+  {
+    while (b.ReadFieldHeader() > 0)
+    {
+      if (a == null)
+      {
+        a = new Protobuf.Game.Account.OwnEquipItem();
+        ProtoBuf.ProtoReader.NoteObject(a, b);
+      }
+      b.AppendExtensionData(a);
+    }
+    if (a == null)
+    {
+      a = new Protobuf.Game.Account.OwnEquipItem();
+      ProtoBuf.ProtoReader.NoteObject(a, b);
+    }
+    return a;
+  }
+
+  /// <summary>
+  /// OwnSlot declares no fields of its own: Write writes back the extension data, and Read keeps
+  /// every field it meets as extension data.
+  /// </summary>
+  private static void Write(Protobuf.Game.Account.OwnSlot a, ProtoBuf.ProtoWriter b)
+  {
+    if (a.GetType() != typeof(Protobuf.Game.Account.OwnSlot))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.OwnSlot), a.GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+  }
+
+  private static Protobuf.Game.Account.OwnSlot Read(Protobuf.Game.Account.OwnSlot a, ProtoBuf.ProtoReader b)
+  {
+    while (b.ReadFieldHeader() > 0)
+    {
+      if (a == null)
+      {
+        a = new Protobuf.Game.Account.OwnSlot();
+        ProtoBuf.ProtoReader.NoteObject(a, b);
+      }
+      b.AppendExtensionData(a);
+    }
+    if (a == null)
+    {
+      a = new Protobuf.Game.Account.OwnSlot();
+      ProtoBuf.ProtoReader.NoteObject(a, b);
+    }
+    return a;
+  }
 }

@@ -121,19 +121,19 @@ public sealed partial class VikingsSerializer : TypeModel {
   }
 
   /// <summary>
-  /// The wire numbers do not follow the order of the branches; for example, BARBARIAN goes out as 5
-  /// and VILLAGE as 1. Each pair must match the Read below. A value with no branch, such as an
+  /// The wire numbers do not follow the order of the branches; for example, SELF goes out as 5
+  /// and RANDOM_ALLY as 1. Each pair must match the Read below. A value with no branch, such as an
   /// arbitrary integer cast to the enum, is handed to ThrowEnumException.
   /// </summary>
   private static void Write(Protobuf.Game.Action.ActionTarget a, ProtoWriter b) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    if(a == Protobuf.Game.Action.ActionTarget.NONE) ProtoWriter.WriteInt32(0, b);
-    else if(a == Protobuf.Game.Action.ActionTarget.BARBARIAN) ProtoWriter.WriteInt32(5, b);
-    else if(a == Protobuf.Game.Action.ActionTarget.VILLAGE) ProtoWriter.WriteInt32(1, b);
-    else if(a == Protobuf.Game.Action.ActionTarget.POS) ProtoWriter.WriteInt32(2, b);
-    else if(a == Protobuf.Game.Action.ActionTarget.TILE) ProtoWriter.WriteInt32(3, b);
-    else if(a == Protobuf.Game.Action.ActionTarget.SHIP) ProtoWriter.WriteInt32(4, b);
-    else if(a == Protobuf.Game.Action.ActionTarget.DUAL_COIN) ProtoWriter.WriteInt32(6, b);
+    if(a == Protobuf.Game.Action.ActionTarget.NONE_0) ProtoWriter.WriteInt32(0, b);
+    else if(a == Protobuf.Game.Action.ActionTarget.SELF) ProtoWriter.WriteInt32(5, b);
+    else if(a == Protobuf.Game.Action.ActionTarget.RANDOM_ALLY) ProtoWriter.WriteInt32(1, b);
+    else if(a == Protobuf.Game.Action.ActionTarget.ALLY_TEAM) ProtoWriter.WriteInt32(2, b);
+    else if(a == Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY) ProtoWriter.WriteInt32(3, b);
+    else if(a == Protobuf.Game.Action.ActionTarget.ENEMY_TEAM) ProtoWriter.WriteInt32(4, b);
+    else if(a == Protobuf.Game.Action.ActionTarget.COLLIDER) ProtoWriter.WriteInt32(6, b);
     else ProtoWriter.ThrowEnumException(b, a);
   }
 
@@ -144,13 +144,13 @@ public sealed partial class VikingsSerializer : TypeModel {
   private static Protobuf.Game.Action.ActionTarget Read(Protobuf.Game.Action.ActionTarget a, ProtoReader b) {
     Protobuf.Game.Action.ActionTarget c = default(Protobuf.Game.Action.ActionTarget);
     int d = b.ReadInt32();
-    if(d == 0) c = Protobuf.Game.Action.ActionTarget.NONE;
-    else if(d == 5) c = Protobuf.Game.Action.ActionTarget.BARBARIAN;
-    else if(d == 1) c = Protobuf.Game.Action.ActionTarget.VILLAGE;
-    else if(d == 2) c = Protobuf.Game.Action.ActionTarget.POS;
-    else if(d == 3) c = Protobuf.Game.Action.ActionTarget.TILE;
-    else if(d == 4) c = Protobuf.Game.Action.ActionTarget.SHIP;
-    else if(d == 6) c = Protobuf.Game.Action.ActionTarget.DUAL_COIN;
+    if(d == 0) c = Protobuf.Game.Action.ActionTarget.NONE_0;
+    else if(d == 5) c = Protobuf.Game.Action.ActionTarget.SELF;
+    else if(d == 1) c = Protobuf.Game.Action.ActionTarget.RANDOM_ALLY;
+    else if(d == 2) c = Protobuf.Game.Action.ActionTarget.ALLY_TEAM;
+    else if(d == 3) c = Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY;
+    else if(d == 4) c = Protobuf.Game.Action.ActionTarget.ENEMY_TEAM;
+    else if(d == 6) c = Protobuf.Game.Action.ActionTarget.COLLIDER;
     else b.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), d);
     return c;
   }
@@ -160,26 +160,26 @@ public sealed partial class VikingsSerializer : TypeModel {
     // The mapping is explicit and not sequential; for example, STARTED_UPGRADING_BUILDING is 12
     // and CLAIMED_BUSINESS is 1. Changing a number here without the same change in Read breaks
     // stored and exchanged data.
-    if(a == Protobuf.Game.Action.ActionTrigger.UNKNOWN_TRIGGER) ProtoWriter.WriteInt32(0, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.STARTED_UPGRADING_BUILDING) ProtoWriter.WriteInt32(12, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.CLAIMED_BUSINESS) ProtoWriter.WriteInt32(1, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.ATTACKED) ProtoWriter.WriteInt32(2, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_MEAT) ProtoWriter.WriteInt32(7, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_WOOD) ProtoWriter.WriteInt32(4, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_IRON) ProtoWriter.WriteInt32(5, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_GOLD) ProtoWriter.WriteInt32(6, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.STARTED_BUILDING) ProtoWriter.WriteInt32(13, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.STARTED_USER_ON_MAP_ACTION) ProtoWriter.WriteInt32(8, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.JOINED_CLAN) ProtoWriter.WriteInt32(18, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.QUEST_STARTED) ProtoWriter.WriteInt32(10, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.QUEST_COMPLETED) ProtoWriter.WriteInt32(11, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.STARTED_UPGRADING_RESEARCH) ProtoWriter.WriteInt32(14, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.CLOSED_NEWS) ProtoWriter.WriteInt32(3, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.STARTED_TRAINING_ARMY) ProtoWriter.WriteInt32(16, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.SUCCESSFUL_DEFENSE_SHIP) ProtoWriter.WriteInt32(9, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.ARENA_WON) ProtoWriter.WriteInt32(15, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.ARENA_LOST) ProtoWriter.WriteInt32(17, b);
-    else if(a == Protobuf.Game.Action.ActionTrigger.CLAIMED_GUILD_MISSION) ProtoWriter.WriteInt32(19, b);
+    if(a == Protobuf.Game.Action.ActionTrigger.NONE_1) ProtoWriter.WriteInt32(0, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.START) ProtoWriter.WriteInt32(12, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.ALLY_TURN) ProtoWriter.WriteInt32(1, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.ENEMY_TURN) ProtoWriter.WriteInt32(2, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.SELF_TURN) ProtoWriter.WriteInt32(7, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.ENEMY_TOUCH) ProtoWriter.WriteInt32(4, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.ALLY_HIT) ProtoWriter.WriteInt32(5, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.ALLY_TOUCH) ProtoWriter.WriteInt32(6, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ANY) ProtoWriter.WriteInt32(13, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ALLY) ProtoWriter.WriteInt32(8, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ENEMY) ProtoWriter.WriteInt32(18, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.USER) ProtoWriter.WriteInt32(10, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.COMBO) ProtoWriter.WriteInt32(11, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.KILL_ENEMY) ProtoWriter.WriteInt32(14, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.DEAL_DAMAGE) ProtoWriter.WriteInt32(3, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.GET_DAMAGE) ProtoWriter.WriteInt32(16, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.DEATH_SELF) ProtoWriter.WriteInt32(9, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.DEATH_ALLY) ProtoWriter.WriteInt32(15, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.DEATH_ENEMY) ProtoWriter.WriteInt32(17, b);
+    else if(a == Protobuf.Game.Action.ActionTrigger.DEATH_ANY) ProtoWriter.WriteInt32(19, b);
     else ProtoWriter.ThrowEnumException(b, a);
   }
 
@@ -187,26 +187,26 @@ public sealed partial class VikingsSerializer : TypeModel {
     Protobuf.Game.Action.ActionTrigger c = default(Protobuf.Game.Action.ActionTrigger);
     int d = b.ReadInt32();
     // This must mirror the Write mapping exactly. For example, 18 reads back as JOINED_CLAN.
-    if(d == 0) c = Protobuf.Game.Action.ActionTrigger.UNKNOWN_TRIGGER;
-    else if(d == 12) c = Protobuf.Game.Action.ActionTrigger.STARTED_UPGRADING_BUILDING;
-    else if(d == 1) c = Protobuf.Game.Action.ActionTrigger.CLAIMED_BUSINESS;
-    else if(d == 2) c = Protobuf.Game.Action.ActionTrigger.ATTACKED;
-    else if(d == 7) c = Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_MEAT;
-    else if(d == 4) c = Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_WOOD;
-    else if(d == 5) c = Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_IRON;
-    else if(d == 6) c = Protobuf.Game.Action.ActionTrigger.RAN_OUT_OF_RESOURCE_GOLD;
-    else if(d == 13) c = Protobuf.Game.Action.ActionTrigger.STARTED_BUILDING;
-    else if(d == 8) c = Protobuf.Game.Action.ActionTrigger.STARTED_USER_ON_MAP_ACTION;
-    else if(d == 18) c = Protobuf.Game.Action.ActionTrigger.JOINED_CLAN;
-    else if(d == 10) c = Protobuf.Game.Action.ActionTrigger.QUEST_STARTED;
-    else if(d == 11) c = Protobuf.Game.Action.ActionTrigger.QUEST_COMPLETED;
-    else if(d == 14) c = Protobuf.Game.Action.ActionTrigger.STARTED_UPGRADING_RESEARCH;
-    else if(d == 3) c = Protobuf.Game.Action.ActionTrigger.CLOSED_NEWS;
-    else if(d == 16) c = Protobuf.Game.Action.ActionTrigger.STARTED_TRAINING_ARMY;
-    else if(d == 9) c = Protobuf.Game.Action.ActionTrigger.SUCCESSFUL_DEFENSE_SHIP;
-    else if(d == 15) c = Protobuf.Game.Action.ActionTrigger.ARENA_WON;
-    else if(d == 17) c = Protobuf.Game.Action.ActionTrigger.ARENA_LOST;
-    else if(d == 19) c = Protobuf.Game.Action.ActionTrigger.CLAIMED_GUILD_MISSION;
+    if(d == 0) c = Protobuf.Game.Action.ActionTrigger.NONE_1;
+    else if(d == 12) c = Protobuf.Game.Action.ActionTrigger.START;
+    else if(d == 1) c = Protobuf.Game.Action.ActionTrigger.ALLY_TURN;
+    else if(d == 2) c = Protobuf.Game.Action.ActionTrigger.ENEMY_TURN;
+    else if(d == 7) c = Protobuf.Game.Action.ActionTrigger.SELF_TURN;
+    else if(d == 4) c = Protobuf.Game.Action.ActionTrigger.ENEMY_TOUCH;
+    else if(d == 5) c = Protobuf.Game.Action.ActionTrigger.ALLY_HIT;
+    else if(d == 6) c = Protobuf.Game.Action.ActionTrigger.ALLY_TOUCH;
+    else if(d == 13) c = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ANY;
+    else if(d == 8) c = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ALLY;
+    else if(d == 18) c = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ENEMY;
+    else if(d == 10) c = Protobuf.Game.Action.ActionTrigger.USER;
+    else if(d == 11) c = Protobuf.Game.Action.ActionTrigger.COMBO;
+    else if(d == 14) c = Protobuf.Game.Action.ActionTrigger.KILL_ENEMY;
+    else if(d == 3) c = Protobuf.Game.Action.ActionTrigger.DEAL_DAMAGE;
+    else if(d == 16) c = Protobuf.Game.Action.ActionTrigger.GET_DAMAGE;
+    else if(d == 9) c = Protobuf.Game.Action.ActionTrigger.DEATH_SELF;
+    else if(d == 15) c = Protobuf.Game.Action.ActionTrigger.DEATH_ALLY;
+    else if(d == 17) c = Protobuf.Game.Action.ActionTrigger.DEATH_ENEMY;
+    else if(d == 19) c = Protobuf.Game.Action.ActionTrigger.DEATH_ANY;
     else b.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTrigger), d);
     return c;
   }
@@ -270,34 +270,34 @@ public sealed partial class VikingsSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       Protobuf.Game.Arena.ModeTypes j = a.type;
       // The wire numbers run 0 to 27 in the order listed. For example, DEFENSE_CHANCE is 27.
-      if(j == Protobuf.Game.Arena.ModeTypes.GOLD_INCOME) ProtoWriter.WriteInt32(0, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.CAN_CLAIM_ARMIES) ProtoWriter.WriteInt32(1, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.MOVING_SPEED) ProtoWriter.WriteInt32(2, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.IS_NORMAL) ProtoWriter.WriteInt32(3, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.RECRUITING_EXPERIENCE) ProtoWriter.WriteInt32(4, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.HONOR) ProtoWriter.WriteInt32(5, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.VIKING_HEALTH) ProtoWriter.WriteInt32(6, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.VIKING_ATTACK) ProtoWriter.WriteInt32(7, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.MAX_RECRUITING_TIME) ProtoWriter.WriteInt32(8, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.ARMY_EXPERIENCE) ProtoWriter.WriteInt32(9, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.MAX_TARGETS) ProtoWriter.WriteInt32(10, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.PROTECTION_TIME) ProtoWriter.WriteInt32(11, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.NO_MOVE_TIME) ProtoWriter.WriteInt32(12, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.NO_ATTACK_LIMIT) ProtoWriter.WriteInt32(13, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.NO_SPY_LIMIT) ProtoWriter.WriteInt32(14, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.NO_TELEPORT_LIMIT) ProtoWriter.WriteInt32(15, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.SAME_PLAYER_TIME) ProtoWriter.WriteInt32(16, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.SAME_ALLIANCE_TIME) ProtoWriter.WriteInt32(17, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.SAME_NAME_TIME) ProtoWriter.WriteInt32(18, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.SPY_DIRECTED) ProtoWriter.WriteInt32(19, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.IGNORE_WINNER) ProtoWriter.WriteInt32(20, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.SPY_TIME) ProtoWriter.WriteInt32(21, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.ARMY_INTEREST) ProtoWriter.WriteInt32(22, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.DEFENSE_DAMAGE) ProtoWriter.WriteInt32(23, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.DURATION) ProtoWriter.WriteInt32(24, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.FIRE_DAMAGE) ProtoWriter.WriteInt32(25, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.MISSILE_DAMAGE) ProtoWriter.WriteInt32(26, b);
-      else if(j == Protobuf.Game.Arena.ModeTypes.DEFENSE_CHANCE) ProtoWriter.WriteInt32(27, b);
+      if(j == Protobuf.Game.Arena.ModeTypes.KILL_ALL) ProtoWriter.WriteInt32(0, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP) ProtoWriter.WriteInt32(1, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP) ProtoWriter.WriteInt32(2, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL) ProtoWriter.WriteInt32(3, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE) ProtoWriter.WriteInt32(4, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_PAIN) ProtoWriter.WriteInt32(5, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER) ProtoWriter.WriteInt32(6, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET) ProtoWriter.WriteInt32(7, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.TURNS) ProtoWriter.WriteInt32(8, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH) ProtoWriter.WriteInt32(9, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.VIKINGS) ProtoWriter.WriteInt32(10, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes._deprecated_0) ProtoWriter.WriteInt32(11, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.BREAK_ALL) ProtoWriter.WriteInt32(12, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.SAVE_ALL) ProtoWriter.WriteInt32(13, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM) ProtoWriter.WriteInt32(14, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM) ProtoWriter.WriteInt32(15, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.SURVIVE) ProtoWriter.WriteInt32(16, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes._deprecated_1) ProtoWriter.WriteInt32(17, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes._deprecated_2) ProtoWriter.WriteInt32(18, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes._deprecated_3) ProtoWriter.WriteInt32(19, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE) ProtoWriter.WriteInt32(20, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING) ProtoWriter.WriteInt32(21, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE) ProtoWriter.WriteInt32(22, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE) ProtoWriter.WriteInt32(23, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE) ProtoWriter.WriteInt32(24, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY) ProtoWriter.WriteInt32(25, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.EARN_COINS) ProtoWriter.WriteInt32(26, b);
+      else if(j == Protobuf.Game.Arena.ModeTypes.EARN_SCORE) ProtoWriter.WriteInt32(27, b);
       else ProtoWriter.ThrowEnumException(b, j);
     }
     string k = a.description;

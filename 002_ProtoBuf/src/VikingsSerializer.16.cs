@@ -242,7 +242,7 @@ public sealed partial class VikingsSerializer : TypeModel {
     /// </summary>
     private static void Write(Protobuf.Game.Bank.Currency value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Only the four defined values 0 to 3 are written. Any other integer cast to Currency
         // throws instead of reaching the stream.
         switch (value)
@@ -302,19 +302,19 @@ public sealed partial class VikingsSerializer : TypeModel {
         int num = bankItem.payment;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         int num0 = bankItem.value;
         if (num0 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
         }
         int num1 = bankItem.bonus;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
         string str = bankItem.itunesId;
@@ -424,7 +424,7 @@ public sealed partial class VikingsSerializer : TypeModel {
 
     private static void Write(Protobuf.Game.Effect.EffectType value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // The case order 0, 3, 2, 1, 4, 5, 6 has no effect. What matters is that this set matches
         // the EffectType reader below, so every value that can be written can also be read.
         switch (value)
@@ -494,7 +494,7 @@ public sealed partial class VikingsSerializer : TypeModel {
 
     private static void Write(Protobuf.Game.Effect.Special value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Special accepts 0 to 11 on both sides, and the listed order is irrelevant. When a member
         // is added, both lists must change together, or values written by one side are rejected by
         // the other.
@@ -594,7 +594,7 @@ public sealed partial class VikingsSerializer : TypeModel {
 
     private static void Write(Protobuf.Game.Item.ItemType value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // ItemType is limited to 0 to 7 here and in the reader below.
         switch (value)
         {
@@ -676,7 +676,7 @@ public sealed partial class VikingsSerializer : TypeModel {
         int num = playerLevel.stars;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         Protobuf.Game.Hero call_viking = playerLevel.call_viking;
@@ -756,7 +756,7 @@ public sealed partial class VikingsSerializer : TypeModel {
     private static void Write(Protobuf.Game.StaticObject.SpecialEffect value, global::ProtoBuf.ProtoWriter dest)
     {
         // SpecialEffect is limited to 0 to 2, the same set the reader accepts.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case (Protobuf.Game.StaticObject.SpecialEffect)(0):
@@ -805,7 +805,7 @@ public sealed partial class VikingsSerializer : TypeModel {
         int num = slotRequirement.index;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
         Protobuf.Game.Money unlock_price = slotRequirement.unlock_price;
@@ -823,13 +823,13 @@ public sealed partial class VikingsSerializer : TypeModel {
         int num0 = slotRequirement.required_friends;
         if (num0 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
         }
         int num1 = slotRequirement.required_stars;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
         }
         // Unknown fields kept from a previous read are appended after field 4.

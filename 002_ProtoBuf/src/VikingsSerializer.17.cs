@@ -98,18 +98,18 @@ public sealed partial class VikingsSerializer : TypeModel
 
 	private static void Write(global::Protobuf.Game.Payment.PaymentType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Wire numbers are mapped explicitly rather than cast, so reordering the C# enum does not
 		// change the wire format. Any value not listed throws.
 		switch (value)
 		{
-		case global::Protobuf.Game.Payment.PaymentType.PlayMarket:
+		case global::Protobuf.Game.Payment.PaymentType.NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::Protobuf.Game.Payment.PaymentType.AppStore:
+		case global::Protobuf.Game.Payment.PaymentType.APPSTORE:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::Protobuf.Game.Payment.PaymentType.Steam:
+		case global::Protobuf.Game.Payment.PaymentType.PLAYMARKET:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:
@@ -126,13 +126,13 @@ public sealed partial class VikingsSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			value = global::Protobuf.Game.Payment.PaymentType.PlayMarket;
+			value = global::Protobuf.Game.Payment.PaymentType.NONE;
 			break;
 		case 1:
-			value = global::Protobuf.Game.Payment.PaymentType.AppStore;
+			value = global::Protobuf.Game.Payment.PaymentType.APPSTORE;
 			break;
 		case 2:
-			value = global::Protobuf.Game.Payment.PaymentType.Steam;
+			value = global::Protobuf.Game.Payment.PaymentType.PLAYMARKET;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::Protobuf.Game.Payment.PaymentType), num);
@@ -286,19 +286,19 @@ public sealed partial class VikingsSerializer : TypeModel
 
 	private static void Write(global::Protobuf.Game.BugReport.ReportType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case global::Protobuf.Game.BugReport.ReportType.Bug:
+		case global::Protobuf.Game.BugReport.ReportType.BUG:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::Protobuf.Game.BugReport.ReportType.Suggestion:
+		case global::Protobuf.Game.BugReport.ReportType.PROPOSAL:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::Protobuf.Game.BugReport.ReportType.Feedback:
+		case global::Protobuf.Game.BugReport.ReportType.SUPPORT:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::Protobuf.Game.BugReport.ReportType.Complaint:
+		case global::Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -308,7 +308,7 @@ public sealed partial class VikingsSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Uses the same mapping as the writer: 0 to 3 become Bug through Complaint, and anything else
+	/// Uses the same mapping as the writer: 0 to 3 become BUG through ACCOUNTRECOVERY, and anything else
 	/// throws.
 	/// </summary>
 	private static global::Protobuf.Game.BugReport.ReportType Read(global::Protobuf.Game.BugReport.ReportType value, ProtoReader source)
@@ -317,16 +317,16 @@ public sealed partial class VikingsSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			value = global::Protobuf.Game.BugReport.ReportType.Bug;
+			value = global::Protobuf.Game.BugReport.ReportType.BUG;
 			break;
 		case 1:
-			value = global::Protobuf.Game.BugReport.ReportType.Suggestion;
+			value = global::Protobuf.Game.BugReport.ReportType.PROPOSAL;
 			break;
 		case 2:
-			value = global::Protobuf.Game.BugReport.ReportType.Feedback;
+			value = global::Protobuf.Game.BugReport.ReportType.SUPPORT;
 			break;
 		case 3:
-			value = global::Protobuf.Game.BugReport.ReportType.Complaint;
+			value = global::Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::Protobuf.Game.BugReport.ReportType), num);
@@ -352,13 +352,13 @@ public sealed partial class VikingsSerializer : TypeModel
 		// score the constructor set. A negative score is encoded as a ten-byte varint.
 		if (score != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(score, writer);
 		}
 		int place = instance.place;
 		if (place != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(place, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -427,18 +427,18 @@ public sealed partial class VikingsSerializer : TypeModel
 
 	private static void Write(global::Protobuf.Dictionary.Diff value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
 		// Diff has no wire value 0. Reading 0 throws, and writing any Diff value other than these
 		// three throws.
-		case global::Protobuf.Dictionary.Diff.Added:
+		case global::Protobuf.Dictionary.Diff.CREATION:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::Protobuf.Dictionary.Diff.Updated:
+		case global::Protobuf.Dictionary.Diff.EDITION:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::Protobuf.Dictionary.Diff.Removed:
+		case global::Protobuf.Dictionary.Diff.DELETION:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -453,13 +453,13 @@ public sealed partial class VikingsSerializer : TypeModel
 		switch (num)
 		{
 		case 1:
-			value = global::Protobuf.Dictionary.Diff.Added;
+			value = global::Protobuf.Dictionary.Diff.CREATION;
 			break;
 		case 2:
-			value = global::Protobuf.Dictionary.Diff.Updated;
+			value = global::Protobuf.Dictionary.Diff.EDITION;
 			break;
 		case 3:
-			value = global::Protobuf.Dictionary.Diff.Removed;
+			value = global::Protobuf.Dictionary.Diff.DELETION;
 			break;
 		default:
 			source.ThrowEnumException(typeof(global::Protobuf.Dictionary.Diff), num);
@@ -722,7 +722,7 @@ public sealed partial class VikingsSerializer : TypeModel
 		// Only true is written; false is the default and is left off the wire.
 		if (hide_from_shop)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(hide_from_shop, writer);
 		}
 		global::Protobuf.Game.Money cost = instance.cost;
@@ -744,7 +744,7 @@ public sealed partial class VikingsSerializer : TypeModel
 		// below.
 		if (content2_rolls != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(content2_rolls, writer);
 		}
 		global::System.Collections.Generic.List<global::Protobuf.Game.Booster.AbilityBooster> content2 = instance.content2;
@@ -763,102 +763,476 @@ public sealed partial class VikingsSerializer : TypeModel
 		int content1_rolls = instance.content1_rolls;
 		if (content1_rolls != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(content1_rolls, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
-	/// Commands are sent as field 1 varints, from 0 for UNKNOWN through 25 for EVENT_TRACK. A
+	/// Commands are sent as field 1 varints, from 0 for LOGIN through 25 for VIKING_SELL_MULTIPLE. A
 	/// command without a case here throws when written.
 	/// </summary>
 	private static void Write(global::Protobuf.Gateway.Transport.Command value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (value)
 		{
-		case global::Protobuf.Gateway.Transport.Command.UNKNOWN:
+		case global::Protobuf.Gateway.Transport.Command.LOGIN:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.DEBUG:
+		case global::Protobuf.Gateway.Transport.Command.PROFILE:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.DEVICE_REGISTER:
+		case global::Protobuf.Gateway.Transport.Command.MISSION_START:
 			ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PASSPORT_LOGOUT:
+		case global::Protobuf.Gateway.Transport.Command.MISSION_COMPLETE:
 			ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PASSPORT_BIND_TO_SOCIAL:
+		case global::Protobuf.Gateway.Transport.Command.VIKING_SELL:
 			ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PASSPORT_BIND_TO_GAMECENTER:
+		case global::Protobuf.Gateway.Transport.Command.VIKING_ACTIVATE:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PASSPORT_BIND_TO_OAUTH:
+		case global::Protobuf.Gateway.Transport.Command.VIKING_REORDER:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PASSPORT_BIND_TO_EMAIL:
+		case global::Protobuf.Gateway.Transport.Command.VIKING_SELL_EQUIPMENT:
 			ProtoWriter.WriteInt32(7, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PASSPORT_RESET_PASSWORD:
+		case global::Protobuf.Gateway.Transport.Command.VIKING_EQUIP_ITEMS:
 			ProtoWriter.WriteInt32(8, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_CREATE:
+		case global::Protobuf.Gateway.Transport.Command.CRAFT_ITEM:
 			ProtoWriter.WriteInt32(9, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_REMOVE:
+		case global::Protobuf.Gateway.Transport.Command.SHOP_INFO:
 			ProtoWriter.WriteInt32(10, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_INVITE:
+		case global::Protobuf.Gateway.Transport.Command.SHOP_BUY:
 			ProtoWriter.WriteInt32(11, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_ACCEPT:
+		case global::Protobuf.Gateway.Transport.Command.SHOP_UNLOCK:
 			ProtoWriter.WriteInt32(12, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_REJECT:
+		case global::Protobuf.Gateway.Transport.Command.PVP_ARENA_HISTORY:
 			ProtoWriter.WriteInt32(13, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_KICK:
+		case global::Protobuf.Gateway.Transport.Command.PVP_ARENA_OPPONENT:
 			ProtoWriter.WriteInt32(14, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_UPDATE_SETTINGS:
+		case global::Protobuf.Gateway.Transport.Command.PVP_ARENA_ATTACK:
 			ProtoWriter.WriteInt32(15, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CLAN_SET_ROLE:
+		case global::Protobuf.Gateway.Transport.Command.PVP_ARENA_RETALIATE:
 			ProtoWriter.WriteInt32(16, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PERSISTENT_LIST_PUT:
+		case global::Protobuf.Gateway.Transport.Command.PVP_ARENA_SEEK_IMMEDIATE:
 			ProtoWriter.WriteInt32(17, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PERSISTENT_LIST_PULL:
+		case global::Protobuf.Gateway.Transport.Command.PVP_LEADERBOARD:
 			ProtoWriter.WriteInt32(18, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PERSISTENT_LIST_REMOVE:
+		case global::Protobuf.Gateway.Transport.Command.NOTIFICATIONS_VIEWED:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.PERSISTENT_LIST_OWNERSHIP:
+		case global::Protobuf.Gateway.Transport.Command.GAME_SETTINGS:
 			ProtoWriter.WriteInt32(20, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.CHAT_MESSAGE:
+		case global::Protobuf.Gateway.Transport.Command.CHANGE_NAME:
 			ProtoWriter.WriteInt32(21, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.RESET_PROGRESS:
+		case global::Protobuf.Gateway.Transport.Command.CHANGE_LANGUAGE:
 			ProtoWriter.WriteInt32(22, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.GENERATE_PAYMENT_URL:
+		case global::Protobuf.Gateway.Transport.Command.FRIEND_ARENA_ATTACK:
 			ProtoWriter.WriteInt32(23, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.BILLING_STATUS:
+		case global::Protobuf.Gateway.Transport.Command.FRIEND_ARENA_LEADERBOARD:
 			ProtoWriter.WriteInt32(24, writer);
 			break;
-		case global::Protobuf.Gateway.Transport.Command.EVENT_TRACK:
+		case global::Protobuf.Gateway.Transport.Command.VIKING_SELL_MULTIPLE:
 			ProtoWriter.WriteInt32(25, writer);
 			break;
 		default:
 			ProtoWriter.ThrowEnumException(writer, value);
 			break;
 		}
+	}
+
+	/// <summary>
+	/// Mirrors the Command writer above: 0 to 25 are accepted and everything else throws.
+	/// </summary>
+	private static global::Protobuf.Gateway.Transport.Command Read(global::Protobuf.Gateway.Transport.Command value, ProtoReader source)
+	{
+		global::Protobuf.Gateway.Transport.Command result = default(global::Protobuf.Gateway.Transport.Command);
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0:
+			result = global::Protobuf.Gateway.Transport.Command.LOGIN;
+			break;
+		case 1:
+			result = global::Protobuf.Gateway.Transport.Command.PROFILE;
+			break;
+		case 2:
+			result = global::Protobuf.Gateway.Transport.Command.MISSION_START;
+			break;
+		case 3:
+			result = global::Protobuf.Gateway.Transport.Command.MISSION_COMPLETE;
+			break;
+		case 4:
+			result = global::Protobuf.Gateway.Transport.Command.VIKING_SELL;
+			break;
+		case 5:
+			result = global::Protobuf.Gateway.Transport.Command.VIKING_ACTIVATE;
+			break;
+		case 6:
+			result = global::Protobuf.Gateway.Transport.Command.VIKING_REORDER;
+			break;
+		case 7:
+			result = global::Protobuf.Gateway.Transport.Command.VIKING_SELL_EQUIPMENT;
+			break;
+		case 8:
+			result = global::Protobuf.Gateway.Transport.Command.VIKING_EQUIP_ITEMS;
+			break;
+		case 9:
+			result = global::Protobuf.Gateway.Transport.Command.CRAFT_ITEM;
+			break;
+		case 10:
+			result = global::Protobuf.Gateway.Transport.Command.SHOP_INFO;
+			break;
+		case 11:
+			result = global::Protobuf.Gateway.Transport.Command.SHOP_BUY;
+			break;
+		case 12:
+			result = global::Protobuf.Gateway.Transport.Command.SHOP_UNLOCK;
+			break;
+		case 13:
+			result = global::Protobuf.Gateway.Transport.Command.PVP_ARENA_HISTORY;
+			break;
+		case 14:
+			result = global::Protobuf.Gateway.Transport.Command.PVP_ARENA_OPPONENT;
+			break;
+		case 15:
+			result = global::Protobuf.Gateway.Transport.Command.PVP_ARENA_ATTACK;
+			break;
+		case 16:
+			result = global::Protobuf.Gateway.Transport.Command.PVP_ARENA_RETALIATE;
+			break;
+		case 17:
+			result = global::Protobuf.Gateway.Transport.Command.PVP_ARENA_SEEK_IMMEDIATE;
+			break;
+		case 18:
+			result = global::Protobuf.Gateway.Transport.Command.PVP_LEADERBOARD;
+			break;
+		case 19:
+			result = global::Protobuf.Gateway.Transport.Command.NOTIFICATIONS_VIEWED;
+			break;
+		case 20:
+			result = global::Protobuf.Gateway.Transport.Command.GAME_SETTINGS;
+			break;
+		case 21:
+			result = global::Protobuf.Gateway.Transport.Command.CHANGE_NAME;
+			break;
+		case 22:
+			result = global::Protobuf.Gateway.Transport.Command.CHANGE_LANGUAGE;
+			break;
+		case 23:
+			result = global::Protobuf.Gateway.Transport.Command.FRIEND_ARENA_ATTACK;
+			break;
+		case 24:
+			result = global::Protobuf.Gateway.Transport.Command.FRIEND_ARENA_LEADERBOARD;
+			break;
+		case 25:
+			result = global::Protobuf.Gateway.Transport.Command.VIKING_SELL_MULTIPLE;
+			break;
+		default:
+			source.ThrowEnumException(typeof(global::Protobuf.Gateway.Transport.Command), num);
+			break;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Errors are sent as field 1 varints, from 1 for SUCCESS through 17 for INVALID_CLIENT_TYPE, as in
+	/// the Transport writer. 0 has no member and throws both ways.
+	/// </summary>
+	private static void Write(global::Protobuf.Gateway.Transport.Error value, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (value)
+		{
+		case global::Protobuf.Gateway.Transport.Error.SUCCESS:
+			ProtoWriter.WriteInt32(1, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.VIKING_NOT_FOUND:
+			ProtoWriter.WriteInt32(2, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.ABILITY_NOT_FOUND:
+			ProtoWriter.WriteInt32(3, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.NOT_ENOUGH_COINS:
+			ProtoWriter.WriteInt32(4, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.MISSION_NOT_FOUND:
+			ProtoWriter.WriteInt32(5, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.EQUIPMENT_NOT_FOUND:
+			ProtoWriter.WriteInt32(6, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.VIKING_IS_INACTIVE:
+			ProtoWriter.WriteInt32(7, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.ITEM_CANNOT_BE_UPGRADED:
+			ProtoWriter.WriteInt32(8, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.SHOP_ITEM_IS_LOCKED:
+			ProtoWriter.WriteInt32(9, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.INVALID_ITEM:
+			ProtoWriter.WriteInt32(10, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.ITEM_NOT_FOUND:
+			ProtoWriter.WriteInt32(11, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.SHOP_ITEM_CANNOT_BE_UNLOCKED:
+			ProtoWriter.WriteInt32(12, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.WRONG_RESPONSE:
+			ProtoWriter.WriteInt32(13, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.INVALID_REVISION:
+			ProtoWriter.WriteInt32(14, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.INVALID_CHEATER:
+			ProtoWriter.WriteInt32(15, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.WRONG_CREDENTIALS:
+			ProtoWriter.WriteInt32(16, writer);
+			break;
+		case global::Protobuf.Gateway.Transport.Error.INVALID_CLIENT_TYPE:
+			ProtoWriter.WriteInt32(17, writer);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, value);
+			break;
+		}
+	}
+
+	private static global::Protobuf.Gateway.Transport.Error Read(global::Protobuf.Gateway.Transport.Error value, ProtoReader source)
+	{
+		global::Protobuf.Gateway.Transport.Error result = default(global::Protobuf.Gateway.Transport.Error);
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 1:
+			result = global::Protobuf.Gateway.Transport.Error.SUCCESS;
+			break;
+		case 2:
+			result = global::Protobuf.Gateway.Transport.Error.VIKING_NOT_FOUND;
+			break;
+		case 3:
+			result = global::Protobuf.Gateway.Transport.Error.ABILITY_NOT_FOUND;
+			break;
+		case 4:
+			result = global::Protobuf.Gateway.Transport.Error.NOT_ENOUGH_COINS;
+			break;
+		case 5:
+			result = global::Protobuf.Gateway.Transport.Error.MISSION_NOT_FOUND;
+			break;
+		case 6:
+			result = global::Protobuf.Gateway.Transport.Error.EQUIPMENT_NOT_FOUND;
+			break;
+		case 7:
+			result = global::Protobuf.Gateway.Transport.Error.VIKING_IS_INACTIVE;
+			break;
+		case 8:
+			result = global::Protobuf.Gateway.Transport.Error.ITEM_CANNOT_BE_UPGRADED;
+			break;
+		case 9:
+			result = global::Protobuf.Gateway.Transport.Error.SHOP_ITEM_IS_LOCKED;
+			break;
+		case 10:
+			result = global::Protobuf.Gateway.Transport.Error.INVALID_ITEM;
+			break;
+		case 11:
+			result = global::Protobuf.Gateway.Transport.Error.ITEM_NOT_FOUND;
+			break;
+		case 12:
+			result = global::Protobuf.Gateway.Transport.Error.SHOP_ITEM_CANNOT_BE_UNLOCKED;
+			break;
+		case 13:
+			result = global::Protobuf.Gateway.Transport.Error.WRONG_RESPONSE;
+			break;
+		case 14:
+			result = global::Protobuf.Gateway.Transport.Error.INVALID_REVISION;
+			break;
+		case 15:
+			result = global::Protobuf.Gateway.Transport.Error.INVALID_CHEATER;
+			break;
+		case 16:
+			result = global::Protobuf.Gateway.Transport.Error.WRONG_CREDENTIALS;
+			break;
+		case 17:
+			result = global::Protobuf.Gateway.Transport.Error.INVALID_CLIENT_TYPE;
+			break;
+		default:
+			source.ThrowEnumException(typeof(global::Protobuf.Gateway.Transport.Error), num);
+			break;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// The same map as the Request writer and reader: MONEY 0 to PORTAL_KEY 3.
+	/// </summary>
+	private static void Write(global::Protobuf.Game.Account.ResourceType value, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (value)
+		{
+		case global::Protobuf.Game.Account.ResourceType.MONEY:
+			ProtoWriter.WriteInt32(0, writer);
+			break;
+		case global::Protobuf.Game.Account.ResourceType.PREMIUM_MONEY:
+			ProtoWriter.WriteInt32(1, writer);
+			break;
+		case global::Protobuf.Game.Account.ResourceType.ENERGY:
+			ProtoWriter.WriteInt32(2, writer);
+			break;
+		case global::Protobuf.Game.Account.ResourceType.PORTAL_KEY:
+			ProtoWriter.WriteInt32(3, writer);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, value);
+			break;
+		}
+	}
+
+	private static global::Protobuf.Game.Account.ResourceType Read(global::Protobuf.Game.Account.ResourceType value, ProtoReader source)
+	{
+		global::Protobuf.Game.Account.ResourceType result = default(global::Protobuf.Game.Account.ResourceType);
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0:
+			result = global::Protobuf.Game.Account.ResourceType.MONEY;
+			break;
+		case 1:
+			result = global::Protobuf.Game.Account.ResourceType.PREMIUM_MONEY;
+			break;
+		case 2:
+			result = global::Protobuf.Game.Account.ResourceType.ENERGY;
+			break;
+		case 3:
+			result = global::Protobuf.Game.Account.ResourceType.PORTAL_KEY;
+			break;
+		default:
+			source.ThrowEnumException(typeof(global::Protobuf.Game.Account.ResourceType), num);
+			break;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// The same map as the ClientLog writer and reader: STORE_SHOW 0 to STORE_PAYMENT_READ 11.
+	/// </summary>
+	private static void Write(global::Protobuf.Game.Account.ClientLogType value, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (value)
+		{
+		case global::Protobuf.Game.Account.ClientLogType.STORE_SHOW:
+			ProtoWriter.WriteInt32(0, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_SHOP:
+			ProtoWriter.WriteInt32(1, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU:
+			ProtoWriter.WriteInt32(2, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU_ERROR:
+			ProtoWriter.WriteInt32(3, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP:
+			ProtoWriter.WriteInt32(4, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP_ERROR:
+			ProtoWriter.WriteInt32(5, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_VERIFY:
+			ProtoWriter.WriteInt32(6, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE:
+			ProtoWriter.WriteInt32(7, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE_ERROR:
+			ProtoWriter.WriteInt32(8, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE:
+			ProtoWriter.WriteInt32(9, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE_ERROR:
+			ProtoWriter.WriteInt32(10, writer);
+			break;
+		case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_READ:
+			ProtoWriter.WriteInt32(11, writer);
+			break;
+		default:
+			ProtoWriter.ThrowEnumException(writer, value);
+			break;
+		}
+	}
+
+	private static global::Protobuf.Game.Account.ClientLogType Read(global::Protobuf.Game.Account.ClientLogType value, ProtoReader source)
+	{
+		global::Protobuf.Game.Account.ClientLogType result = default(global::Protobuf.Game.Account.ClientLogType);
+		int num = source.ReadInt32();
+		switch (num)
+		{
+		case 0:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_SHOW;
+			break;
+		case 1:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_SHOP;
+			break;
+		case 2:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU;
+			break;
+		case 3:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU_ERROR;
+			break;
+		case 4:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP;
+			break;
+		case 5:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP_ERROR;
+			break;
+		case 6:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_VERIFY;
+			break;
+		case 7:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE;
+			break;
+		case 8:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE_ERROR;
+			break;
+		case 9:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE;
+			break;
+		case 10:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE_ERROR;
+			break;
+		case 11:
+			result = global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_READ;
+			break;
+		default:
+			source.ThrowEnumException(typeof(global::Protobuf.Game.Account.ClientLogType), num);
+			break;
+		}
+		return result;
 	}
 }

@@ -9,6 +9,86 @@ using ProtoBuf.Meta;
 public sealed partial class VikingsSerializer : TypeModel
 {
     /// <summary>
+    /// Writes a PoolAccount with the field numbers its reader below uses. Defaults are left out.
+    /// </summary>
+    static void Write(Protobuf.Game.Account.PvpPool.PoolAccount a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(Protobuf.Game.Account.PvpPool.PoolAccount))
+            ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.PvpPool.PoolAccount), a.GetType());
+        Protobuf.Game.Account v1 = a.account;
+        if (v1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+            SubItemToken v1Token = ProtoWriter.StartSubItem((object)v1, b);
+            VikingsSerializer.Write(v1, b);
+            ProtoWriter.EndSubItem(v1Token, b);
+        }
+        Protobuf.Game.Money v2 = a.reward;
+        if (v2 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            SubItemToken v2Token = ProtoWriter.StartSubItem((object)v2, b);
+            VikingsSerializer.Write(v2, b);
+            ProtoWriter.EndSubItem(v2Token, b);
+        }
+        Protobuf.Game.Account.PvpPool.PoolType v3 = a.pool_type;
+        if (v3 != default(Protobuf.Game.Account.PvpPool.PoolType))
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+            switch (v3)
+            {
+                case (Protobuf.Game.Account.PvpPool.PoolType)1:
+                    ProtoWriter.WriteInt32(1, b);
+                    break;
+
+                case (Protobuf.Game.Account.PvpPool.PoolType)2:
+                    ProtoWriter.WriteInt32(2, b);
+                    break;
+
+                case (Protobuf.Game.Account.PvpPool.PoolType)3:
+                    ProtoWriter.WriteInt32(3, b);
+                    break;
+
+                default:
+                    ProtoWriter.ThrowEnumException(b, (object)v3);
+                    break;
+            }
+        }
+        bool v4 = a.in_battle;
+        if (v4 != default(bool))
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+            ProtoWriter.WriteBoolean(v4, b);
+        }
+        bool v5 = a.is_victory;
+        if (v5 != default(bool))
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+            ProtoWriter.WriteBoolean(v5, b);
+        }
+        int v6 = a.rating_diff;
+        // The SignedVariant header makes WriteInt32 zigzag the value, as the reader expects.
+        if (v6 != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, b);
+            ProtoWriter.WriteInt32(v6, b);
+        }
+        uint v7 = a.hp_left;
+        if (v7 != default(uint))
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
+            ProtoWriter.WriteUInt32(v7, b);
+        }
+        int v8 = a.loose_rating_diff;
+        if (v8 != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, b);
+            ProtoWriter.WriteInt32(v8, b);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+    }
+
+    /// <summary>
     /// Merges into a when it is given, and creates the object lazily on the first field otherwise.
     /// Field numbers: 1 account, 2 reward, 3 pool_type, 4 in_battle, 5 is_victory, 6 rating_diff, 7
     /// hp_left, 8 loose_rating_diff.

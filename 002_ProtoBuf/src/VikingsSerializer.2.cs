@@ -124,11 +124,11 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
     if(a.device_type != default(DeviceType)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, b);
       switch(a.device_type) {
-        case DeviceType.MOBILE: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.MOBILE, b); break;
-        case DeviceType.PC: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.PC, b); break;
-        case DeviceType.MAC: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.MAC, b); break;
-        case DeviceType.IPAD: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.IPAD, b); break;
-        case DeviceType.IPHONE: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.IPHONE, b); break;
+        case DeviceType.iOS: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.iOS, b); break;
+        case DeviceType.Android: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.Android, b); break;
+        case DeviceType.macOS: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.macOS, b); break;
+        case DeviceType.Windows: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.Windows, b); break;
+        case DeviceType.Editor: ProtoBuf.ProtoWriter.WriteInt32((int)DeviceType.Editor, b); break;
         // Any value outside the five listed members throws rather than writing an arbitrary
         // integer a reader could not map back to DeviceType.
         default: ProtoBuf.ProtoWriter.ThrowEnumException(b, a.device_type); break;

@@ -36,7 +36,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         // a missing field.
         if (primary_target != (Protobuf.Game.Action.ActionTarget)0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             Protobuf.Game.Action.ActionTarget targetValue = primary_target;
             // This branch is unreachable because zero was excluded above; the chain only maps the
             // known targets one to one.
@@ -80,7 +80,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         // As with targets, a zero trigger is omitted and the branch for zero below can never run.
         if (trigger != (Protobuf.Game.Action.ActionTrigger)0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             Protobuf.Game.Action.ActionTrigger triggerValue = trigger;
             if (triggerValue == (Protobuf.Game.Action.ActionTrigger)0)
             {
@@ -189,7 +189,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         int index = val.index;
         if (index != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(index, writer);
         }
 
@@ -198,21 +198,21 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         // wire.
         if (required_exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(required_exp, writer);
         }
 
         int exp_worth = val.exp_worth;
         if (exp_worth != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(exp_worth, writer);
         }
 
         Protobuf.Game.Action.ActionTarget secondary_target = val.secondary_target;
         if (secondary_target != (Protobuf.Game.Action.ActionTarget)0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             // Shares the ActionTarget value set with the primary target, so both chains must
             // change together if targets are added.
             Protobuf.Game.Action.ActionTarget targetValue = secondary_target;
@@ -253,7 +253,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         int secondary_targets_count = val.secondary_targets_count;
         if (secondary_targets_count != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(secondary_targets_count, writer);
         }
 
@@ -795,7 +795,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         int index = val.index;
         if (index != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(index, writer);
         }
 
@@ -841,7 +841,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         // Only true is written; false is the implied default on read.
         if (forbid_all_extra_moves)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(forbid_all_extra_moves, writer);
         }
 

@@ -318,7 +318,7 @@ public sealed partial class VikingsSerializer : TypeModel {
     }
     
     /// <summary>
-    /// Writes a Bank. The currency is written only when it differs from SOFT, so SOFT is the
+    /// Writes a Bank. The currency is written only when it differs from NONE, so NONE is the
     /// implied value when field 2 is absent.
     /// </summary>
     private static void Write(Protobuf.Game.Bank a, ProtoBuf.ProtoWriter b) {
@@ -331,9 +331,9 @@ public sealed partial class VikingsSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(bankIdToken, b);
         }
         Protobuf.Game.Bank.Currency bankCurrency = a.currency;
-        // Skipping SOFT relies on SOFT being the reader-side default. If the object's initial
-        // currency were something else, a saved SOFT would come back changed.
-        if (bankCurrency != Protobuf.Game.Bank.Currency.SOFT) {
+        // Skipping NONE relies on NONE being the reader-side default. If the object's initial
+        // currency were something else, a saved NONE would come back changed.
+        if (bankCurrency != Protobuf.Game.Bank.Currency.NONE) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             switch (bankCurrency)
             {
@@ -342,17 +342,17 @@ public sealed partial class VikingsSerializer : TypeModel {
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(b, bankCurrency);
                     break;
-                case Protobuf.Game.Bank.Currency.SOFT:
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.SOFT), b);
+                case Protobuf.Game.Bank.Currency.NONE:
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.NONE), b);
                     break;
-                case Protobuf.Game.Bank.Currency.HARD:
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.HARD), b);
+                case Protobuf.Game.Bank.Currency.INGAME:
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.INGAME), b);
                     break;
-                case Protobuf.Game.Bank.Currency.BOOSTERS:
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.BOOSTERS), b);
+                case Protobuf.Game.Bank.Currency.REAL:
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.REAL), b);
                     break;
-                case Protobuf.Game.Bank.Currency.BOOSTERS_PVP:
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.BOOSTERS_PVP), b);
+                case Protobuf.Game.Bank.Currency.SPECIAL:
+                    ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Bank.Currency.SPECIAL), b);
                     break;
             }
         }
@@ -405,17 +405,17 @@ public sealed partial class VikingsSerializer : TypeModel {
                             // load data that uses a newer currency.
                             b.ThrowEnumException(typeof(Protobuf.Game.Bank.Currency), _bankCurrency);
                             break;
-                        case ((int)Protobuf.Game.Bank.Currency.SOFT):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.SOFT;
+                        case ((int)Protobuf.Game.Bank.Currency.NONE):
+                            bankCurrency.currency = Protobuf.Game.Bank.Currency.NONE;
                             break;
-                        case ((int)Protobuf.Game.Bank.Currency.HARD):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.HARD;
+                        case ((int)Protobuf.Game.Bank.Currency.INGAME):
+                            bankCurrency.currency = Protobuf.Game.Bank.Currency.INGAME;
                             break;
-                        case ((int)Protobuf.Game.Bank.Currency.BOOSTERS):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.BOOSTERS;
+                        case ((int)Protobuf.Game.Bank.Currency.REAL):
+                            bankCurrency.currency = Protobuf.Game.Bank.Currency.REAL;
                             break;
-                        case ((int)Protobuf.Game.Bank.Currency.BOOSTERS_PVP):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.BOOSTERS_PVP;
+                        case ((int)Protobuf.Game.Bank.Currency.SPECIAL):
+                            bankCurrency.currency = Protobuf.Game.Bank.Currency.SPECIAL;
                             break;
                     }
                     continue;

@@ -54,25 +54,25 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 						// number, including one from a newer schema, throws instead of being kept
 						// as extension data.
 						if (num1 == 0) {
-							specialization_read_field_event = Protobuf.Game.Effect.EffectType.Small;
+							specialization_read_field_event = Protobuf.Game.Effect.EffectType._TURN_BEGIN;
 						} else {
 							if (num1 == 3) {
-								specialization_read_field_event = Protobuf.Game.Effect.EffectType.StarsDayUp;
+								specialization_read_field_event = Protobuf.Game.Effect.EffectType._PRE_ATTACH;
 							} else {
 								if (num1 == 2) {
-									specialization_read_field_event = Protobuf.Game.Effect.EffectType.Huge;
+									specialization_read_field_event = Protobuf.Game.Effect.EffectType._POST_ATTACH;
 								} else {
 									if (num1 == 1) {
-										specialization_read_field_event = Protobuf.Game.Effect.EffectType.Medium;
+										specialization_read_field_event = Protobuf.Game.Effect.EffectType._PRE_DEFEND;
 									} else {
 										if (num1 == 4) {
-											specialization_read_field_event = Protobuf.Game.Effect.EffectType.Notification;
+											specialization_read_field_event = Protobuf.Game.Effect.EffectType._POST_DEFEND;
 										} else {
 											if (num1 == 5) {
-												specialization_read_field_event = Protobuf.Game.Effect.EffectType.NotificationRelationship;
+												specialization_read_field_event = Protobuf.Game.Effect.EffectType._DAMAGE_RECEIVED;
 											} else {
 												if (num1 == 6) {
-													specialization_read_field_event = Protobuf.Game.Effect.EffectType.NotificationGiveItem;
+													specialization_read_field_event = Protobuf.Game.Effect.EffectType._TURN_END;
 												} else {
 													// ThrowEnumException throws, so the assignment below
 													// only runs with a matched value.
@@ -190,40 +190,40 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 						// ThrowEnumException, so adding a member to Special needs a matching
 						// branch here.
 						if (num2 == 0) {
-							specialization_read_field_type = Protobuf.Game.Effect.Special.None;
+							specialization_read_field_type = Protobuf.Game.Effect.Special.REGULAR;
 						} else {
 							if (num2 == 5) {
-								specialization_read_field_type = Protobuf.Game.Effect.Special.Stoic;
+								specialization_read_field_type = Protobuf.Game.Effect.Special.METEORITE;
 							} else {
 								if (num2 == 1) {
-									specialization_read_field_type = Protobuf.Game.Effect.Special.Agressive;
+									specialization_read_field_type = Protobuf.Game.Effect.Special.HEALING;
 								} else {
 									if (num2 == 2) {
-										specialization_read_field_type = Protobuf.Game.Effect.Special.Farsighted;
+										specialization_read_field_type = Protobuf.Game.Effect.Special.ADRENALINE;
 									} else {
 										if (num2 == 3) {
-											specialization_read_field_type = Protobuf.Game.Effect.Special.Prudent;
+											specialization_read_field_type = Protobuf.Game.Effect.Special.FREEZE;
 										} else {
 											if (num2 == 4) {
-												specialization_read_field_type = Protobuf.Game.Effect.Special.Benign;
+												specialization_read_field_type = Protobuf.Game.Effect.Special.GOD_SWITCH;
 											} else {
 												if (num2 == 6) {
-													specialization_read_field_type = Protobuf.Game.Effect.Special.Animal;
+													specialization_read_field_type = Protobuf.Game.Effect.Special.SWAP;
 												} else {
 													if (num2 == 7) {
-														specialization_read_field_type = Protobuf.Game.Effect.Special.Alchemist;
+														specialization_read_field_type = Protobuf.Game.Effect.Special.EXPLODE;
 													} else {
 														if (num2 == 8) {
-															specialization_read_field_type = Protobuf.Game.Effect.Special.Armorer;
+															specialization_read_field_type = Protobuf.Game.Effect.Special.BACKDOOR;
 														} else {
 															if (num2 == 9) {
-																specialization_read_field_type = Protobuf.Game.Effect.Special.Blacksmith;
+																specialization_read_field_type = Protobuf.Game.Effect.Special.BLEED;
 															} else {
 																if (num2 == 10) {
-																	specialization_read_field_type = Protobuf.Game.Effect.Special.Chef;
+																	specialization_read_field_type = Protobuf.Game.Effect.Special.DISARM;
 																} else {
 																	if (num2 == 11) {
-																		specialization_read_field_type = Protobuf.Game.Effect.Special.Jeweler;
+																		specialization_read_field_type = Protobuf.Game.Effect.Special.WALL;
 																	} else {
 																		source.ThrowEnumException(typeof(Protobuf.Game.Effect.Special), num2);
 																	}

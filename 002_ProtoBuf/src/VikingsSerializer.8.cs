@@ -309,9 +309,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 // these cases does.
                 switch(tmp9)
                 {
-                    case Protobuf.Game.Payment.PaymentType.STEAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                    case Protobuf.Game.Payment.PaymentType.GOOGLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case Protobuf.Game.Payment.PaymentType.PAYONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case Protobuf.Game.Payment.PaymentType.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
+                    case Protobuf.Game.Payment.PaymentType.APPSTORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+                    case Protobuf.Game.Payment.PaymentType.PLAYMARKET: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
                     // A value outside the three members throws after the field header has already
                     // gone to dest, so the output written up to that point is incomplete.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp9); break;
@@ -389,9 +389,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     // payment types cannot be read by this code.
                     switch(tmp10)
                     {
-                        case (int)0: tmp9.type = global::Protobuf.Game.Payment.PaymentType.STEAM; break;
-                        case (int)1: tmp9.type = global::Protobuf.Game.Payment.PaymentType.GOOGLE; break;
-                        case (int)2: tmp9.type = global::Protobuf.Game.Payment.PaymentType.PAYONE; break;
+                        case (int)0: tmp9.type = global::Protobuf.Game.Payment.PaymentType.NONE; break;
+                        case (int)1: tmp9.type = global::Protobuf.Game.Payment.PaymentType.APPSTORE; break;
+                        case (int)2: tmp9.type = global::Protobuf.Game.Payment.PaymentType.PLAYMARKET; break;
                         default: source.ThrowEnumException(typeof(global::Protobuf.Game.Payment.PaymentType), tmp10); break;
                     }
                 } break;

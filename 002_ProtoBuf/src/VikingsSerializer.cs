@@ -224,7 +224,7 @@ public sealed partial class VikingsSerializer: TypeModel
         num = a.turns_restored;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
         if (a.beaten_bonus != null)
@@ -560,7 +560,7 @@ public sealed partial class VikingsSerializer: TypeModel
         rage_cost = a.rage_cost;
         if (rage_cost != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
             ProtoWriter.WriteInt32(rage_cost, b);
         }
 
@@ -577,7 +577,7 @@ public sealed partial class VikingsSerializer: TypeModel
         rarity = a.rarity;
         if (rarity != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
             ProtoWriter.WriteInt32(rarity, b);
         }
 
@@ -619,7 +619,7 @@ public sealed partial class VikingsSerializer: TypeModel
         isConsumable = a.isConsumable;
         if (isConsumable)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
             ProtoWriter.WriteBoolean(isConsumable, b);
         }
 

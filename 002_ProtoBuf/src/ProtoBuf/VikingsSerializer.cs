@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf
-{
     public sealed partial class VikingsSerializer:global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -41,28 +39,28 @@ namespace ProtoBuf
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     switch (val__type)
                     {
-                        case global::Protobuf.Game.Item.ItemType.T_BOOSTER:
+                        case global::Protobuf.Game.Item.ItemType.NONE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_WEAPON:
+                        case global::Protobuf.Game.Item.ItemType._deprecated_1:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_ARMOR:
+                        case global::Protobuf.Game.Item.ItemType._deprecated_2:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_RING:
+                        case global::Protobuf.Game.Item.ItemType.WEAPON:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_AMULET:
+                        case global::Protobuf.Game.Item.ItemType._deprecated_3:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_POTION:
+                        case global::Protobuf.Game.Item.ItemType.ARMOR:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_SPECIAL:
+                        case global::Protobuf.Game.Item.ItemType.CONSUMABLE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                             break;
-                        case global::Protobuf.Game.Item.ItemType.T_PLACEABLE:
+                        case global::Protobuf.Game.Item.ItemType.EXTRA_MOVE:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                             break;
                         default:
@@ -245,28 +243,28 @@ namespace ProtoBuf
                             switch (raw)
                             {
                                 case 0:
-                                    val = global::Protobuf.Game.Item.ItemType.T_BOOSTER;
+                                    val = global::Protobuf.Game.Item.ItemType.NONE;
                                     break;
                                 case 1:
-                                    val = global::Protobuf.Game.Item.ItemType.T_WEAPON;
+                                    val = global::Protobuf.Game.Item.ItemType._deprecated_1;
                                     break;
                                 case 2:
-                                    val = global::Protobuf.Game.Item.ItemType.T_ARMOR;
+                                    val = global::Protobuf.Game.Item.ItemType._deprecated_2;
                                     break;
                                 case 3:
-                                    val = global::Protobuf.Game.Item.ItemType.T_RING;
+                                    val = global::Protobuf.Game.Item.ItemType.WEAPON;
                                     break;
                                 case 4:
-                                    val = global::Protobuf.Game.Item.ItemType.T_AMULET;
+                                    val = global::Protobuf.Game.Item.ItemType._deprecated_3;
                                     break;
                                 case 5:
-                                    val = global::Protobuf.Game.Item.ItemType.T_POTION;
+                                    val = global::Protobuf.Game.Item.ItemType.ARMOR;
                                     break;
                                 case 6:
-                                    val = global::Protobuf.Game.Item.ItemType.T_SPECIAL;
+                                    val = global::Protobuf.Game.Item.ItemType.CONSUMABLE;
                                     break;
                                 case 7:
-                                    val = global::Protobuf.Game.Item.ItemType.T_PLACEABLE;
+                                    val = global::Protobuf.Game.Item.ItemType.EXTRA_MOVE;
                                     break;
                                 default:
                                     // An unknown number such as 8 throws rather than being stored
@@ -799,5 +797,4 @@ namespace ProtoBuf
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
