@@ -909,90 +909,37 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
   }
 
   /// <summary>
-  /// BeatenFriendData declares no fields of its own: Write writes back the extension data, and Read keeps
-  /// every field it meets as extension data.
+  /// BeatenFriendData, OwnEquipItem and OwnSlot declare no fields of their own: Write writes back
+  /// their extension data, and Read keeps every field it meets as extension data.
   /// </summary>
-  private static void Write(Protobuf.Game.Account.Notifications.BeatenFriendData a, ProtoBuf.ProtoWriter b)
+  private static void Write(Protobuf.Game.Account.Notifications.BeatenFriendData a, ProtoBuf.ProtoWriter b) { WriteExtensionOnly(a, b); }
+  private static Protobuf.Game.Account.Notifications.BeatenFriendData Read(Protobuf.Game.Account.Notifications.BeatenFriendData a, ProtoBuf.ProtoReader b) { return ReadExtensionOnly(a, b); }
+  private static void Write(Protobuf.Game.Account.OwnEquipItem a, ProtoBuf.ProtoWriter b) { WriteExtensionOnly(a, b); }
+  private static Protobuf.Game.Account.OwnEquipItem Read(Protobuf.Game.Account.OwnEquipItem a, ProtoBuf.ProtoReader b) { return ReadExtensionOnly(a, b); }
+  private static void Write(Protobuf.Game.Account.OwnSlot a, ProtoBuf.ProtoWriter b) { WriteExtensionOnly(a, b); }
+  private static Protobuf.Game.Account.OwnSlot Read(Protobuf.Game.Account.OwnSlot a, ProtoBuf.ProtoReader b) { return ReadExtensionOnly(a, b); }
+
+  private static void WriteExtensionOnly<T>(T a, ProtoBuf.ProtoWriter b) where T : class, ProtoBuf.IExtensible
   {
-    if (a.GetType() != typeof(Protobuf.Game.Account.Notifications.BeatenFriendData))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.Notifications.BeatenFriendData), a.GetType());
+    if (a.GetType() != typeof(T))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), a.GetType());
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
-  private static Protobuf.Game.Account.Notifications.BeatenFriendData Read(Protobuf.Game.Account.Notifications.BeatenFriendData a, ProtoBuf.ProtoReader b)
+  private static T ReadExtensionOnly<T>(T a, ProtoBuf.ProtoReader b) where T : class, ProtoBuf.IExtensible, new()
   {
     while (b.ReadFieldHeader() > 0)
     {
       if (a == null)
       {
-        a = new Protobuf.Game.Account.Notifications.BeatenFriendData();
+        a = new T();
         ProtoBuf.ProtoReader.NoteObject(a, b);
       }
       b.AppendExtensionData(a);
     }
     if (a == null)
     {
-      a = new Protobuf.Game.Account.Notifications.BeatenFriendData();
-      ProtoBuf.ProtoReader.NoteObject(a, b);
-    }
-    return a;
-  }
-
-  /// <summary>
-  /// OwnEquipItem declares no fields of its own: Write writes back the extension data, and Read keeps
-  /// every field it meets as extension data.
-  /// </summary>
-  private static void Write(Protobuf.Game.Account.OwnEquipItem a, ProtoBuf.ProtoWriter b)
-  {
-    if (a.GetType() != typeof(Protobuf.Game.Account.OwnEquipItem))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.OwnEquipItem), a.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
-  }
-
-  private static Protobuf.Game.Account.OwnEquipItem Read(Protobuf.Game.Account.OwnEquipItem a, ProtoBuf.ProtoReader b)
-  {
-    while (b.ReadFieldHeader() > 0)
-    {
-      if (a == null)
-      {
-        a = new Protobuf.Game.Account.OwnEquipItem();
-        ProtoBuf.ProtoReader.NoteObject(a, b);
-      }
-      b.AppendExtensionData(a);
-    }
-    if (a == null)
-    {
-      a = new Protobuf.Game.Account.OwnEquipItem();
-      ProtoBuf.ProtoReader.NoteObject(a, b);
-    }
-    return a;
-  }
-
-  /// <summary>
-  /// OwnSlot declares no fields of its own: Write writes back the extension data, and Read keeps
-  /// every field it meets as extension data.
-  /// </summary>
-  private static void Write(Protobuf.Game.Account.OwnSlot a, ProtoBuf.ProtoWriter b)
-  {
-    if (a.GetType() != typeof(Protobuf.Game.Account.OwnSlot))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.OwnSlot), a.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
-  }
-
-  private static Protobuf.Game.Account.OwnSlot Read(Protobuf.Game.Account.OwnSlot a, ProtoBuf.ProtoReader b)
-  {
-    while (b.ReadFieldHeader() > 0)
-    {
-      if (a == null)
-      {
-        a = new Protobuf.Game.Account.OwnSlot();
-        ProtoBuf.ProtoReader.NoteObject(a, b);
-      }
-      b.AppendExtensionData(a);
-    }
-    if (a == null)
-    {
-      a = new Protobuf.Game.Account.OwnSlot();
+      a = new T();
       ProtoBuf.ProtoReader.NoteObject(a, b);
     }
     return a;
