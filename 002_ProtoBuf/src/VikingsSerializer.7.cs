@@ -252,8 +252,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                             // none is merged into another.
                             global::Protobuf.Game.Action item = Read((global::Protobuf.Game.Action)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            // The list is stored back only when it was already present, since the
-                            // new list made above is never assigned to the object.
+                            // Entries go into the object's own list: actions is created with the
+                            // object and has no setter, so the new list made above is never needed.
                             list.Add(item);
                         }
                         while (reader.TryReadFieldHeader(fieldNumber));
