@@ -719,471 +719,471 @@ public sealed partial class VikingsSerializer : TypeModel
     /// means the type does not belong to this model. knownTypes must map each type to the same
     /// number those switches use.
     /// </summary>
-    protected override int GetKeyImpl(Type a)
+    protected override int GetKeyImpl(Type type)
     {
         int value;
-        if (knownTypes.TryGetValue(a, out value))
+        if (knownTypes.TryGetValue(type, out value))
             return value;
         else
             return -1;	
     }
     
     /// <summary>
-    /// a is the key from GetKeyImpl and b must be an instance of the type mapped to that key, or
+    /// key is the one from GetKeyImpl and value must be an instance of the type mapped to that key, or
     /// the cast throws. A key outside 0 to 71 writes nothing.
     /// </summary>
-    protected override void Serialize(int a, object b, ProtoWriter c)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
-        switch (a)
+        switch (key)
         {
             case 0:
-                Write((Protobuf.Game.StaticData)b, c);
+                Write((Protobuf.Game.StaticData)value, dest);
                 break;
                 
             case 1:
-                Write((Protobuf.Game.Ability)b, c);
+                Write((Protobuf.Game.Ability)value, dest);
                 break;
                 
             case 2:
-                Write((Protobuf.Game.Account)b, c);
+                Write((Protobuf.Game.Account)value, dest);
                 break;
                 
             case 3:
-                Write((Protobuf.Game.Action)b, c);
+                Write((Protobuf.Game.Action)value, dest);
                 break;
                 
             case 4:
-                Write((Protobuf.Game.Arena)b, c);
+                Write((Protobuf.Game.Arena)value, dest);
                 break;
                 
             case 5:
-                Write((Protobuf.Game.Adventure)b, c);
+                Write((Protobuf.Game.Adventure)value, dest);
                 break;
                 
             case 6:
-                Write((Protobuf.Game.Bank)b, c);
+                Write((Protobuf.Game.Bank)value, dest);
                 break;
                 
             case 7:
-                Write((Protobuf.Game.Effect)b, c);
+                Write((Protobuf.Game.Effect)value, dest);
                 break;
                 
             case 8:
-                Write((Protobuf.Game.EquipItem)b, c);
+                Write((Protobuf.Game.EquipItem)value, dest);
                 break;
                 
             case 9:
-                Write((Protobuf.Game.Hero)b, c);
+                Write((Protobuf.Game.Hero)value, dest);
                 break;
                 
             case 10:
-                Write((Protobuf.Game.Item)b, c);
+                Write((Protobuf.Game.Item)value, dest);
                 break;
                 
             case 11:
-                Write((Protobuf.Game.LevelDependency)b, c);
+                Write((Protobuf.Game.LevelDependency)value, dest);
                 break;
                 
             case 12:
-                Write((Protobuf.Game.Map)b, c);
+                Write((Protobuf.Game.Map)value, dest);
                 break;
                 
             case 13:
-                Write((Protobuf.Game.Money)b, c);
+                Write((Protobuf.Game.Money)value, dest);
                 break;
                 
             case 14:
-                Write((Protobuf.Game.StaticObject)b, c);
+                Write((Protobuf.Game.StaticObject)value, dest);
                 break;
                 
             case 15:
-                Write((Protobuf.Game.Stats)b, c);
+                Write((Protobuf.Game.Stats)value, dest);
                 break;
                 
             case 16:
-                Write((Protobuf.Game.Viking)b, c);
+                Write((Protobuf.Game.Viking)value, dest);
                 break;
                 
             case 17:
-                Write((Protobuf.Game.DailyBonus)b, c);
+                Write((Protobuf.Game.DailyBonus)value, dest);
                 break;
                 
             case 18:
-                Write((Protobuf.Game.Payment)b, c);
+                Write((Protobuf.Game.Payment)value, dest);
                 break;
                 
             case 19:
-                Write((Protobuf.Game.DeviceType)b, c);
+                Write((Protobuf.Game.DeviceType)value, dest);
                 break;
                 
             case 20:
-                Write((Protobuf.Game.BugReport)b, c);
+                Write((Protobuf.Game.BugReport)value, dest);
                 break;
                 
             case 21:
-                Write((Protobuf.Game.Mission)b, c);
+                Write((Protobuf.Game.Mission)value, dest);
                 break;
                 
             case 22:
-                Write((Protobuf.Game.HighScores)b, c);
+                Write((Protobuf.Game.HighScores)value, dest);
                 break;
                 
             case 23:
-                Write((Protobuf.Game.RatingPrize)b, c);
+                Write((Protobuf.Game.RatingPrize)value, dest);
                 break;
                 
             case 24:
-                Write((Protobuf.Dictionary)b, c);
+                Write((Protobuf.Dictionary)value, dest);
                 break;
                 
             case 25:
-                Write((Protobuf.ErrorMessage)b, c);
+                Write((Protobuf.ErrorMessage)value, dest);
                 break;
                 
             case 26:
-                Write((Protobuf.Storage)b, c);
+                Write((Protobuf.Storage)value, dest);
                 break;
                 
             case 27:
-                Write((Protobuf.Gateway.Transport)b, c);
+                Write((Protobuf.Gateway.Transport)value, dest);
                 break;
                 
             case 28:
-                Write((Protobuf.Game.AbilitySchool)b, c);
+                Write((Protobuf.Game.AbilitySchool)value, dest);
                 break;
                 
             case 29:
-                Write((Protobuf.Game.Account.Notifications)b, c);
+                Write((Protobuf.Game.Account.Notifications)value, dest);
                 break;
                 
             case 30:
-                Write((Protobuf.Game.Account.Settings)b, c);
+                Write((Protobuf.Game.Account.Settings)value, dest);
                 break;
                 
             case 31:
-                Write((Protobuf.Game.Account.ArenaResult)b, c);
+                Write((Protobuf.Game.Account.ArenaResult)value, dest);
                 break;
                 
             case 32:
-                Write((Protobuf.Game.Account.AdventureResult)b, c);
+                Write((Protobuf.Game.Account.AdventureResult)value, dest);
                 break;
                 
             case 33:
-                Write((Protobuf.Game.Account.OwnViking)b, c);
+                Write((Protobuf.Game.Account.OwnViking)value, dest);
                 break;
                 
             case 34:
-                Write((Protobuf.Game.Account.OwnAbility)b, c);
+                Write((Protobuf.Game.Account.OwnAbility)value, dest);
                 break;
                 
             case 35:
-                Write((Protobuf.Game.Account.EnergyPrice)b, c);
+                Write((Protobuf.Game.Account.EnergyPrice)value, dest);
                 break;
                 
             case 36:
-                Write((Protobuf.Game.Account.Request)b, c);
+                Write((Protobuf.Game.Account.Request)value, dest);
                 break;
                 
             case 37:
-                Write((Protobuf.Game.Account.AdventureProgress)b, c);
+                Write((Protobuf.Game.Account.AdventureProgress)value, dest);
                 break;
                 
             case 38:
-                Write((Protobuf.Game.Account.Transaction)b, c);
+                Write((Protobuf.Game.Account.Transaction)value, dest);
                 break;
                 
             case 39:
-                Write((Protobuf.Game.Account.ClientLog)b, c);
+                Write((Protobuf.Game.Account.ClientLog)value, dest);
                 break;
                 
             case 40:
-                Write((Protobuf.Game.Account.PvpPool)b, c);
+                Write((Protobuf.Game.Account.PvpPool)value, dest);
                 break;
                 
             case 41:
-                Write((Protobuf.Game.Account.OwnRatingPrize)b, c);
+                Write((Protobuf.Game.Account.OwnRatingPrize)value, dest);
                 break;
                 
             case 42:
-                Write((Protobuf.Game.Action.ActionTarget)b, c);
+                Write((Protobuf.Game.Action.ActionTarget)value, dest);
                 break;
                 
             case 43:
-                Write((Protobuf.Game.Action.ActionTrigger)b, c);
+                Write((Protobuf.Game.Action.ActionTrigger)value, dest);
                 break;
                 
             case 44:
-                Write((Protobuf.Game.Arena.ArenaAward)b, c);
+                Write((Protobuf.Game.Arena.ArenaAward)value, dest);
                 break;
                 
             case 45:
-                Write((Protobuf.Game.Arena.ArenaMode)b, c);
+                Write((Protobuf.Game.Arena.ArenaMode)value, dest);
                 break;
                 
             case 46:
-                Write((Protobuf.Game.Bank.Currency)b, c);
+                Write((Protobuf.Game.Bank.Currency)value, dest);
                 break;
                 
             case 47:
-                Write((Protobuf.Game.Bank.BankItem)b, c);
+                Write((Protobuf.Game.Bank.BankItem)value, dest);
                 break;
                 
             case 48:
-                Write((Protobuf.Game.Effect.EffectType)b, c);
+                Write((Protobuf.Game.Effect.EffectType)value, dest);
                 break;
                 
             case 49:
-                Write((Protobuf.Game.Effect.Special)b, c);
+                Write((Protobuf.Game.Effect.Special)value, dest);
                 break;
                 
             case 50:
-                Write((Protobuf.Game.Item.ItemType)b, c);
+                Write((Protobuf.Game.Item.ItemType)value, dest);
                 break;
                 
             case 51:
-                Write((Protobuf.Game.LevelDependency.PlayerLevel)b, c);
+                Write((Protobuf.Game.LevelDependency.PlayerLevel)value, dest);
                 break;
                 
             case 52:
-                Write((Protobuf.Game.StaticObject.SpecialEffect)b, c);
+                Write((Protobuf.Game.StaticObject.SpecialEffect)value, dest);
                 break;
                 
             case 53:
-                Write((Protobuf.Game.Viking.SlotRequirement)b, c);
+                Write((Protobuf.Game.Viking.SlotRequirement)value, dest);
                 break;
                 
             case 54:
-                Write((Protobuf.Game.Payment.PaymentType)b, c);
+                Write((Protobuf.Game.Payment.PaymentType)value, dest);
                 break;
                 
             case 55:
-                Write((Protobuf.Game.Payment.Playmarket)b, c);
+                Write((Protobuf.Game.Payment.Playmarket)value, dest);
                 break;
                 
             case 56:
-                Write((Protobuf.Game.Payment.Appstore)b, c);
+                Write((Protobuf.Game.Payment.Appstore)value, dest);
                 break;
                 
             case 57:
-                Write((Protobuf.Game.BugReport.ReportType)b, c);
+                Write((Protobuf.Game.BugReport.ReportType)value, dest);
                 break;
                 
             case 58:
-                Write((Protobuf.Game.HighScores.Score)b, c);
+                Write((Protobuf.Game.HighScores.Score)value, dest);
                 break;
                 
             case 59:
-                Write((Protobuf.Dictionary.Diff)b, c);
+                Write((Protobuf.Dictionary.Diff)value, dest);
                 break;
                 
             case 60:
-                Write((Protobuf.Game.Booster)b, c);
+                Write((Protobuf.Game.Booster)value, dest);
                 break;
                 
             case 61:
-                Write((Protobuf.Gateway.Transport.Command)b, c);
+                Write((Protobuf.Gateway.Transport.Command)value, dest);
                 break;
                 
             case 62:
-                Write((Protobuf.Gateway.Transport.Error)b, c);
+                Write((Protobuf.Gateway.Transport.Error)value, dest);
                 break;
                 
             case 63:
-                Write((Protobuf.Game.Account.Notifications.BeatenFriendData)b, c);
+                Write((Protobuf.Game.Account.Notifications.BeatenFriendData)value, dest);
                 break;
                 
             case 64:
-                Write((Protobuf.Game.Account.OwnEquipItem)b, c);
+                Write((Protobuf.Game.Account.OwnEquipItem)value, dest);
                 break;
                 
             case 65:
-                Write((Protobuf.Game.Account.OwnSlot)b, c);
+                Write((Protobuf.Game.Account.OwnSlot)value, dest);
                 break;
                 
             case 66:
-                Write((Protobuf.Game.Account.ResourceType)b, c);
+                Write((Protobuf.Game.Account.ResourceType)value, dest);
                 break;
                 
             case 67:
-                Write((Protobuf.Game.Account.ClientLogType)b, c);
+                Write((Protobuf.Game.Account.ClientLogType)value, dest);
                 break;
                 
             case 68:
-                Write((Protobuf.Game.Account.PvpPool.PoolAccount)b, c);
+                Write((Protobuf.Game.Account.PvpPool.PoolAccount)value, dest);
                 break;
                 
             case 69:
-                Write((Protobuf.Game.Arena.ModeTypes)b, c);
+                Write((Protobuf.Game.Arena.ModeTypes)value, dest);
                 break;
                 
             case 70:
-                Write((Protobuf.Game.Booster.AbilityBooster)b, c);
+                Write((Protobuf.Game.Booster.AbilityBooster)value, dest);
                 break;
                 
             case 71:
-                Write((Protobuf.Game.Account.PvpPool.PoolType)b, c);
+                Write((Protobuf.Game.Account.PvpPool.PoolType)value, dest);
                 break;
                 
         }
     }
     
     /// <summary>
-    /// b is the existing instance to merge into, or null to create a new one. The key-to-type
+    /// value is the existing instance to merge into, or null to create a new one. The key-to-type
     /// mapping must match Serialize exactly. Any other key returns null.
     /// </summary>
-    protected override object Deserialize(int a, object b, ProtoReader c)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
-        switch (a)
+        switch (key)
         {
             case 0:
-                return Read((Protobuf.Game.StaticData)b, c);
+                return Read((Protobuf.Game.StaticData)value, source);
             case 1:
-                return Read((Protobuf.Game.Ability)b, c);
+                return Read((Protobuf.Game.Ability)value, source);
             case 2:
-                return Read((Protobuf.Game.Account)b, c);
+                return Read((Protobuf.Game.Account)value, source);
             case 3:
-                return Read((Protobuf.Game.Action)b, c);
+                return Read((Protobuf.Game.Action)value, source);
             case 4:
-                return Read((Protobuf.Game.Arena)b, c);
+                return Read((Protobuf.Game.Arena)value, source);
             case 5:
-                return Read((Protobuf.Game.Adventure)b, c);
+                return Read((Protobuf.Game.Adventure)value, source);
             case 6:
-                return Read((Protobuf.Game.Bank)b, c);
+                return Read((Protobuf.Game.Bank)value, source);
             case 7:
-                return Read((Protobuf.Game.Effect)b, c);
+                return Read((Protobuf.Game.Effect)value, source);
             case 8:
-                return Read((Protobuf.Game.EquipItem)b, c);
+                return Read((Protobuf.Game.EquipItem)value, source);
             case 9:
-                return Read((Protobuf.Game.Hero)b, c);
+                return Read((Protobuf.Game.Hero)value, source);
             case 10:
-                return Read((Protobuf.Game.Item)b, c);
+                return Read((Protobuf.Game.Item)value, source);
             case 11:
-                return Read((Protobuf.Game.LevelDependency)b, c);
+                return Read((Protobuf.Game.LevelDependency)value, source);
             case 12:
-                return Read((Protobuf.Game.Map)b, c);
+                return Read((Protobuf.Game.Map)value, source);
             case 13:
-                return Read((Protobuf.Game.Money)b, c);
+                return Read((Protobuf.Game.Money)value, source);
             case 14:
-                return Read((Protobuf.Game.StaticObject)b, c);
+                return Read((Protobuf.Game.StaticObject)value, source);
             case 15:
-                return Read((Protobuf.Game.Stats)b, c);
+                return Read((Protobuf.Game.Stats)value, source);
             case 16:
-                return Read((Protobuf.Game.Viking)b, c);
+                return Read((Protobuf.Game.Viking)value, source);
             case 17:
-                return Read((Protobuf.Game.DailyBonus)b, c);
+                return Read((Protobuf.Game.DailyBonus)value, source);
             case 18:
-                return Read((Protobuf.Game.Payment)b, c);
+                return Read((Protobuf.Game.Payment)value, source);
             case 19:
                 // This key goes through a helper taking the untyped value instead of the typed
                 // Read overloads used for message types.
-                return ReadDeviceType(b, c);
+                return ReadDeviceType(value, source);
             case 20:
-                return Read((Protobuf.Game.BugReport)b, c);
+                return Read((Protobuf.Game.BugReport)value, source);
             case 21:
-                return Read((Protobuf.Game.Mission)b, c);
+                return Read((Protobuf.Game.Mission)value, source);
             case 22:
-                return Read((Protobuf.Game.HighScores)b, c);
+                return Read((Protobuf.Game.HighScores)value, source);
             case 23:
-                return Read((Protobuf.Game.RatingPrize)b, c);
+                return Read((Protobuf.Game.RatingPrize)value, source);
             case 24:
-                return Read((Protobuf.Dictionary)b, c);
+                return Read((Protobuf.Dictionary)value, source);
             case 25:
-                return Read((Protobuf.ErrorMessage)b, c);
+                return Read((Protobuf.ErrorMessage)value, source);
             case 26:
-                return Read((Protobuf.Storage)b, c);
+                return Read((Protobuf.Storage)value, source);
             case 27:
-                return Read((Protobuf.Gateway.Transport)b, c);
+                return Read((Protobuf.Gateway.Transport)value, source);
             case 28:
-                return Read((Protobuf.Game.AbilitySchool)b, c);
+                return Read((Protobuf.Game.AbilitySchool)value, source);
             case 29:
-                return Read((Protobuf.Game.Account.Notifications)b, c);
+                return Read((Protobuf.Game.Account.Notifications)value, source);
             case 30:
-                return Read((Protobuf.Game.Account.Settings)b, c);
+                return Read((Protobuf.Game.Account.Settings)value, source);
             case 31:
-                return Read((Protobuf.Game.Account.ArenaResult)b, c);
+                return Read((Protobuf.Game.Account.ArenaResult)value, source);
             case 32:
-                return Read((Protobuf.Game.Account.AdventureResult)b, c);
+                return Read((Protobuf.Game.Account.AdventureResult)value, source);
             case 33:
-                return Read((Protobuf.Game.Account.OwnViking)b, c);
+                return Read((Protobuf.Game.Account.OwnViking)value, source);
             case 34:
-                return Read((Protobuf.Game.Account.OwnAbility)b, c);
+                return Read((Protobuf.Game.Account.OwnAbility)value, source);
             case 35:
-                return Read((Protobuf.Game.Account.EnergyPrice)b, c);
+                return Read((Protobuf.Game.Account.EnergyPrice)value, source);
             case 36:
-                return Read((Protobuf.Game.Account.Request)b, c);
+                return Read((Protobuf.Game.Account.Request)value, source);
             case 37:
-                return Read((Protobuf.Game.Account.AdventureProgress)b, c);
+                return Read((Protobuf.Game.Account.AdventureProgress)value, source);
             case 38:
-                return Read((Protobuf.Game.Account.Transaction)b, c);
+                return Read((Protobuf.Game.Account.Transaction)value, source);
             case 39:
-                return Read((Protobuf.Game.Account.ClientLog)b, c);
+                return Read((Protobuf.Game.Account.ClientLog)value, source);
             case 40:
-                return Read((Protobuf.Game.Account.PvpPool)b, c);
+                return Read((Protobuf.Game.Account.PvpPool)value, source);
             case 41:
-                return Read((Protobuf.Game.Account.OwnRatingPrize)b, c);
+                return Read((Protobuf.Game.Account.OwnRatingPrize)value, source);
             case 42:
-                return ReadActionTarget(b, c);
+                return ReadActionTarget(value, source);
             case 43:
-                return ReadActionTrigger(b, c);
+                return ReadActionTrigger(value, source);
             case 44:
-                return Read((Protobuf.Game.Arena.ArenaAward)b, c);
+                return Read((Protobuf.Game.Arena.ArenaAward)value, source);
             case 45:
-                return Read((Protobuf.Game.Arena.ArenaMode)b, c);
+                return Read((Protobuf.Game.Arena.ArenaMode)value, source);
             case 46:
-                return ReadCurrency(b, c);
+                return ReadCurrency(value, source);
             case 47:
-                return Read((Protobuf.Game.Bank.BankItem)b, c);
+                return Read((Protobuf.Game.Bank.BankItem)value, source);
             case 48:
-                return ReadEffectType(b, c);
+                return ReadEffectType(value, source);
             case 49:
-                return ReadSpecial(b, c);
+                return ReadSpecial(value, source);
             case 50:
-                return ReadItemType(b, c);
+                return ReadItemType(value, source);
             case 51:
-                return Read((Protobuf.Game.LevelDependency.PlayerLevel)b, c);
+                return Read((Protobuf.Game.LevelDependency.PlayerLevel)value, source);
             case 52:
-                return ReadSpecialEffect(b, c);
+                return ReadSpecialEffect(value, source);
             case 53:
-                return Read((Protobuf.Game.Viking.SlotRequirement)b, c);
+                return Read((Protobuf.Game.Viking.SlotRequirement)value, source);
             case 54:
-                return ReadPaymentType(b, c);
+                return ReadPaymentType(value, source);
             case 55:
-                return Read((Protobuf.Game.Payment.Playmarket)b, c);
+                return Read((Protobuf.Game.Payment.Playmarket)value, source);
             case 56:
-                return Read((Protobuf.Game.Payment.Appstore)b, c);
+                return Read((Protobuf.Game.Payment.Appstore)value, source);
             case 57:
-                return ReadReportType(b, c);
+                return ReadReportType(value, source);
             case 58:
-                return Read((Protobuf.Game.HighScores.Score)b, c);
+                return Read((Protobuf.Game.HighScores.Score)value, source);
             case 59:
-                return ReadDiff(b, c);
+                return ReadDiff(value, source);
             case 60:
-                return Read((Protobuf.Game.Booster)b, c);
+                return Read((Protobuf.Game.Booster)value, source);
             case 61:
-                return ReadCommand(b, c);
+                return ReadCommand(value, source);
             case 62:
-                return ReadError(b, c);
+                return ReadError(value, source);
             case 63:
-                return Read((Protobuf.Game.Account.Notifications.BeatenFriendData)b, c);
+                return Read((Protobuf.Game.Account.Notifications.BeatenFriendData)value, source);
             case 64:
-                return Read((Protobuf.Game.Account.OwnEquipItem)b, c);
+                return Read((Protobuf.Game.Account.OwnEquipItem)value, source);
             case 65:
-                return Read((Protobuf.Game.Account.OwnSlot)b, c);
+                return Read((Protobuf.Game.Account.OwnSlot)value, source);
             case 66:
-                return ReadResourceType(b, c);
+                return ReadResourceType(value, source);
             case 67:
-                return ReadClientLogType(b, c);
+                return ReadClientLogType(value, source);
             case 68:
-                return Read((Protobuf.Game.Account.PvpPool.PoolAccount)b, c);
+                return Read((Protobuf.Game.Account.PvpPool.PoolAccount)value, source);
             case 69:
-                // ModeTypes is an enum, so a null b cannot be cast to it the way message types are
+                // ModeTypes is an enum, so a null value cannot be cast to it the way message types are
                 // cast. It goes through a helper that takes the boxed value.
-                return ReadModeTypes(b, c);
+                return ReadModeTypes(value, source);
             case 70:
-                return Read((Protobuf.Game.Booster.AbilityBooster)b, c);
+                return Read((Protobuf.Game.Booster.AbilityBooster)value, source);
             case 71:
                 // PoolType is an enum too and is handled the same way as key 69.
-                return ReadPoolType(b, c);
+                return ReadPoolType(value, source);
             default:
                 return null;
         }
