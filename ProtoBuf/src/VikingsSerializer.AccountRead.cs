@@ -403,19 +403,19 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                                                                 switch (__deviceTypeValue)
                                                                 {
                                                                     case 0:
-                                                                        oneof_device_type = (global::Protobuf.Game.DeviceType)0;
+                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.iOS;
                                                                         break;
                                                                     case 1:
-                                                                        oneof_device_type = (global::Protobuf.Game.DeviceType)1;
+                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.Android;
                                                                         break;
                                                                     case 2:
-                                                                        oneof_device_type = (global::Protobuf.Game.DeviceType)2;
+                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.macOS;
                                                                         break;
                                                                     case 3:
-                                                                        oneof_device_type = (global::Protobuf.Game.DeviceType)3;
+                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.Windows;
                                                                         break;
                                                                     case 4:
-                                                                        oneof_device_type = (global::Protobuf.Game.DeviceType)4;
+                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.Editor;
                                                                         break;
                                                                     default:
                                                                         // Any other number, such as 5 or -1, makes

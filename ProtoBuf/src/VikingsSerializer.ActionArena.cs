@@ -34,37 +34,37 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         Protobuf.Game.Action.ActionTarget primary_target = val.primary_target;
         // The zero target is never written, so it must stay the default that a reader assumes for
         // a missing field.
-        if (primary_target != (Protobuf.Game.Action.ActionTarget)0)
+        if (primary_target != Protobuf.Game.Action.ActionTarget.NONE_0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             Protobuf.Game.Action.ActionTarget targetValue = primary_target;
             // This branch is unreachable because zero was excluded above; the chain only maps the
             // known targets one to one.
-            if (targetValue == (Protobuf.Game.Action.ActionTarget)0)
+            if (targetValue == Protobuf.Game.Action.ActionTarget.NONE_0)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)5)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.SELF)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)1)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.RANDOM_ALLY)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)2)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.ALLY_TEAM)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)3)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)4)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.ENEMY_TEAM)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)6)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.COLLIDER)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
@@ -78,87 +78,87 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
 
         Protobuf.Game.Action.ActionTrigger trigger = val.trigger;
         // As with targets, a zero trigger is omitted and the branch for zero below can never run.
-        if (trigger != (Protobuf.Game.Action.ActionTrigger)0)
+        if (trigger != Protobuf.Game.Action.ActionTrigger.NONE_1)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             Protobuf.Game.Action.ActionTrigger triggerValue = trigger;
-            if (triggerValue == (Protobuf.Game.Action.ActionTrigger)0)
+            if (triggerValue == Protobuf.Game.Action.ActionTrigger.NONE_1)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)12)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.START)
             {
                 ProtoWriter.WriteInt32(12, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)1)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.ALLY_TURN)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)2)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.ENEMY_TURN)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)7)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.SELF_TURN)
             {
                 ProtoWriter.WriteInt32(7, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)4)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.ENEMY_TOUCH)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)5)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.ALLY_HIT)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)6)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.ALLY_TOUCH)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)13)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ANY)
             {
                 ProtoWriter.WriteInt32(13, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)8)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ALLY)
             {
                 ProtoWriter.WriteInt32(8, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)18)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ENEMY)
             {
                 ProtoWriter.WriteInt32(18, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)10)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.USER)
             {
                 ProtoWriter.WriteInt32(10, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)11)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.COMBO)
             {
                 ProtoWriter.WriteInt32(11, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)14)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.KILL_ENEMY)
             {
                 ProtoWriter.WriteInt32(14, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)3)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.DEAL_DAMAGE)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)16)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.GET_DAMAGE)
             {
                 ProtoWriter.WriteInt32(16, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)9)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.DEATH_SELF)
             {
                 ProtoWriter.WriteInt32(9, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)15)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.DEATH_ALLY)
             {
                 ProtoWriter.WriteInt32(15, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)17)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.DEATH_ENEMY)
             {
                 ProtoWriter.WriteInt32(17, writer);
             }
-            else if (triggerValue == (Protobuf.Game.Action.ActionTrigger)19)
+            else if (triggerValue == Protobuf.Game.Action.ActionTrigger.DEATH_ANY)
             {
                 ProtoWriter.WriteInt32(19, writer);
             }
@@ -210,37 +210,37 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
         }
 
         Protobuf.Game.Action.ActionTarget secondary_target = val.secondary_target;
-        if (secondary_target != (Protobuf.Game.Action.ActionTarget)0)
+        if (secondary_target != Protobuf.Game.Action.ActionTarget.NONE_0)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             // Shares the ActionTarget value set with the primary target, so both chains must
             // change together if targets are added.
             Protobuf.Game.Action.ActionTarget targetValue = secondary_target;
-            if (targetValue == (Protobuf.Game.Action.ActionTarget)0)
+            if (targetValue == Protobuf.Game.Action.ActionTarget.NONE_0)
             {
                 ProtoWriter.WriteInt32(0, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)5)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.SELF)
             {
                 ProtoWriter.WriteInt32(5, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)1)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.RANDOM_ALLY)
             {
                 ProtoWriter.WriteInt32(1, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)2)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.ALLY_TEAM)
             {
                 ProtoWriter.WriteInt32(2, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)3)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY)
             {
                 ProtoWriter.WriteInt32(3, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)4)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.ENEMY_TEAM)
             {
                 ProtoWriter.WriteInt32(4, writer);
             }
-            else if (targetValue == (Protobuf.Game.Action.ActionTarget)6)
+            else if (targetValue == Protobuf.Game.Action.ActionTarget.COLLIDER)
             {
                 ProtoWriter.WriteInt32(6, writer);
             }
@@ -357,27 +357,27 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 Protobuf.Game.Action.ActionTarget primary_target;
                 if (field == 0)
                 {
-                    primary_target = (Protobuf.Game.Action.ActionTarget)0;
+                    primary_target = Protobuf.Game.Action.ActionTarget.NONE_0;
                 }
                 else if (field == 5)
                 {
-                    primary_target = (Protobuf.Game.Action.ActionTarget)5;
+                    primary_target = Protobuf.Game.Action.ActionTarget.SELF;
                 }
                 else if (field == 1)
                 {
-                    primary_target = (Protobuf.Game.Action.ActionTarget)1;
+                    primary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ALLY;
                 }
                 else if (field == 2)
                 {
-                    primary_target = (Protobuf.Game.Action.ActionTarget)2;
+                    primary_target = Protobuf.Game.Action.ActionTarget.ALLY_TEAM;
                 }
                 else if (field == 3)
                 {
-                    primary_target = (Protobuf.Game.Action.ActionTarget)3;
+                    primary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY;
                 }
                 else if (field == 4)
                 {
-                    primary_target = (Protobuf.Game.Action.ActionTarget)4;
+                    primary_target = Protobuf.Game.Action.ActionTarget.ENEMY_TEAM;
                 }
                 else
                 {
@@ -388,7 +388,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                         reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), field);
                     }
 
-                    primary_target = (Protobuf.Game.Action.ActionTarget)6;
+                    primary_target = Protobuf.Game.Action.ActionTarget.COLLIDER;
                 }
 
                 action.primary_target = primary_target;
@@ -407,79 +407,79 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 Protobuf.Game.Action.ActionTrigger trigger;
                 if (field == 0)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)0;
+                    trigger = Protobuf.Game.Action.ActionTrigger.NONE_1;
                 }
                 else if (field == 12)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)12;
+                    trigger = Protobuf.Game.Action.ActionTrigger.START;
                 }
                 else if (field == 1)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)1;
+                    trigger = Protobuf.Game.Action.ActionTrigger.ALLY_TURN;
                 }
                 else if (field == 2)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)2;
+                    trigger = Protobuf.Game.Action.ActionTrigger.ENEMY_TURN;
                 }
                 else if (field == 7)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)7;
+                    trigger = Protobuf.Game.Action.ActionTrigger.SELF_TURN;
                 }
                 else if (field == 4)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)4;
+                    trigger = Protobuf.Game.Action.ActionTrigger.ENEMY_TOUCH;
                 }
                 else if (field == 5)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)5;
+                    trigger = Protobuf.Game.Action.ActionTrigger.ALLY_HIT;
                 }
                 else if (field == 6)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)6;
+                    trigger = Protobuf.Game.Action.ActionTrigger.ALLY_TOUCH;
                 }
                 else if (field == 13)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)13;
+                    trigger = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ANY;
                 }
                 else if (field == 8)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)8;
+                    trigger = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ALLY;
                 }
                 else if (field == 18)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)18;
+                    trigger = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ENEMY;
                 }
                 else if (field == 10)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)10;
+                    trigger = Protobuf.Game.Action.ActionTrigger.USER;
                 }
                 else if (field == 11)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)11;
+                    trigger = Protobuf.Game.Action.ActionTrigger.COMBO;
                 }
                 else if (field == 14)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)14;
+                    trigger = Protobuf.Game.Action.ActionTrigger.KILL_ENEMY;
                 }
                 else if (field == 3)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)3;
+                    trigger = Protobuf.Game.Action.ActionTrigger.DEAL_DAMAGE;
                 }
                 else if (field == 16)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)16;
+                    trigger = Protobuf.Game.Action.ActionTrigger.GET_DAMAGE;
                 }
                 else if (field == 9)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)9;
+                    trigger = Protobuf.Game.Action.ActionTrigger.DEATH_SELF;
                 }
                 else if (field == 15)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)15;
+                    trigger = Protobuf.Game.Action.ActionTrigger.DEATH_ALLY;
                 }
                 else if (field == 17)
                 {
-                    trigger = (Protobuf.Game.Action.ActionTrigger)17;
+                    trigger = Protobuf.Game.Action.ActionTrigger.DEATH_ENEMY;
                 }
                 else
                 {
@@ -489,7 +489,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                         reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTrigger), field);
                     }
 
-                    trigger = (Protobuf.Game.Action.ActionTrigger)19;
+                    trigger = Protobuf.Game.Action.ActionTrigger.DEATH_ANY;
                 }
 
                 action.trigger = trigger;
@@ -575,27 +575,27 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 Protobuf.Game.Action.ActionTarget secondary_target;
                 if (field == 0)
                 {
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)0;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.NONE_0;
                 }
                 else if (field == 5)
                 {
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)5;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.SELF;
                 }
                 else if (field == 1)
                 {
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)1;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ALLY;
                 }
                 else if (field == 2)
                 {
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)2;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.ALLY_TEAM;
                 }
                 else if (field == 3)
                 {
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)3;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY;
                 }
                 else if (field == 4)
                 {
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)4;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.ENEMY_TEAM;
                 }
                 else
                 {
@@ -604,7 +604,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                         reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), field);
                     }
 
-                    secondary_target = (Protobuf.Game.Action.ActionTarget)6;
+                    secondary_target = Protobuf.Game.Action.ActionTarget.COLLIDER;
                 }
 
                 action.secondary_target = secondary_target;

@@ -44,88 +44,88 @@ public sealed partial class VikingsSerializer : TypeModel {
                     switch(token0)
                     {
                         case 0:
-                            token = (Protobuf.Game.Arena.ModeTypes)(0);
+                            token = Protobuf.Game.Arena.ModeTypes.KILL_ALL;
                             break;
                         case 1:
-                            token = (Protobuf.Game.Arena.ModeTypes)(1);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP;
                             break;
                         case 2:
-                            token = (Protobuf.Game.Arena.ModeTypes)(2);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP;
                             break;
                         case 3:
-                            token = (Protobuf.Game.Arena.ModeTypes)(3);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL;
                             break;
                         case 4:
-                            token = (Protobuf.Game.Arena.ModeTypes)(4);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE;
                             break;
                         case 5:
-                            token = (Protobuf.Game.Arena.ModeTypes)(5);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_PAIN;
                             break;
                         case 6:
-                            token = (Protobuf.Game.Arena.ModeTypes)(6);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER;
                             break;
                         case 7:
-                            token = (Protobuf.Game.Arena.ModeTypes)(7);
+                            token = Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET;
                             break;
                         case 8:
-                            token = (Protobuf.Game.Arena.ModeTypes)(8);
+                            token = Protobuf.Game.Arena.ModeTypes.TURNS;
                             break;
                         case 9:
-                            token = (Protobuf.Game.Arena.ModeTypes)(9);
+                            token = Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH;
                             break;
                         case 10:
-                            token = (Protobuf.Game.Arena.ModeTypes)(10);
+                            token = Protobuf.Game.Arena.ModeTypes.VIKINGS;
                             break;
                         case 11:
-                            token = (Protobuf.Game.Arena.ModeTypes)(11);
+                            token = Protobuf.Game.Arena.ModeTypes._deprecated_0;
                             break;
                         case 12:
-                            token = (Protobuf.Game.Arena.ModeTypes)(12);
+                            token = Protobuf.Game.Arena.ModeTypes.BREAK_ALL;
                             break;
                         case 13:
-                            token = (Protobuf.Game.Arena.ModeTypes)(13);
+                            token = Protobuf.Game.Arena.ModeTypes.SAVE_ALL;
                             break;
                         case 14:
-                            token = (Protobuf.Game.Arena.ModeTypes)(14);
+                            token = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM;
                             break;
                         case 15:
-                            token = (Protobuf.Game.Arena.ModeTypes)(15);
+                            token = Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM;
                             break;
                         case 16:
-                            token = (Protobuf.Game.Arena.ModeTypes)(16);
+                            token = Protobuf.Game.Arena.ModeTypes.SURVIVE;
                             break;
                         case 17:
-                            token = (Protobuf.Game.Arena.ModeTypes)(17);
+                            token = Protobuf.Game.Arena.ModeTypes._deprecated_1;
                             break;
                         case 18:
-                            token = (Protobuf.Game.Arena.ModeTypes)(18);
+                            token = Protobuf.Game.Arena.ModeTypes._deprecated_2;
                             break;
                         case 19:
-                            token = (Protobuf.Game.Arena.ModeTypes)(19);
+                            token = Protobuf.Game.Arena.ModeTypes._deprecated_3;
                             break;
                         case 20:
-                            token = (Protobuf.Game.Arena.ModeTypes)(20);
+                            token = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE;
                             break;
                         case 21:
-                            token = (Protobuf.Game.Arena.ModeTypes)(21);
+                            token = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING;
                             break;
                         case 22:
-                            token = (Protobuf.Game.Arena.ModeTypes)(22);
+                            token = Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE;
                             break;
                         case 23:
-                            token = (Protobuf.Game.Arena.ModeTypes)(23);
+                            token = Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE;
                             break;
                         case 24:
-                            token = (Protobuf.Game.Arena.ModeTypes)(24);
+                            token = Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE;
                             break;
                         case 25:
-                            token = (Protobuf.Game.Arena.ModeTypes)(25);
+                            token = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY;
                             break;
                         case 26:
-                            token = (Protobuf.Game.Arena.ModeTypes)(26);
+                            token = Protobuf.Game.Arena.ModeTypes.EARN_COINS;
                             break;
                         case 27:
-                            token = (Protobuf.Game.Arena.ModeTypes)(27);
+                            token = Protobuf.Game.Arena.ModeTypes.EARN_SCORE;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(Protobuf.Game.Arena.ModeTypes), token0);
@@ -247,16 +247,16 @@ public sealed partial class VikingsSerializer : TypeModel {
         // throws instead of reaching the stream.
         switch (value)
         {
-            case (Protobuf.Game.Bank.Currency)(0):
+            case Protobuf.Game.Bank.Currency.NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (Protobuf.Game.Bank.Currency)(1):
+            case Protobuf.Game.Bank.Currency.INGAME:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (Protobuf.Game.Bank.Currency)(2):
+            case Protobuf.Game.Bank.Currency.REAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (Protobuf.Game.Bank.Currency)(3):
+            case Protobuf.Game.Bank.Currency.SPECIAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -274,16 +274,16 @@ public sealed partial class VikingsSerializer : TypeModel {
         switch (num)
         {
             case 0:
-                result = (Protobuf.Game.Bank.Currency)(0);
+                result = Protobuf.Game.Bank.Currency.NONE;
                 break;
             case 1:
-                result = (Protobuf.Game.Bank.Currency)(1);
+                result = Protobuf.Game.Bank.Currency.INGAME;
                 break;
             case 2:
-                result = (Protobuf.Game.Bank.Currency)(2);
+                result = Protobuf.Game.Bank.Currency.REAL;
                 break;
             case 3:
-                result = (Protobuf.Game.Bank.Currency)(3);
+                result = Protobuf.Game.Bank.Currency.SPECIAL;
                 break;
             default:
                 source.ThrowEnumException(typeof(Protobuf.Game.Bank.Currency), num);
@@ -429,25 +429,25 @@ public sealed partial class VikingsSerializer : TypeModel {
         // the EffectType reader below, so every value that can be written can also be read.
         switch (value)
         {
-            case (Protobuf.Game.Effect.EffectType)(0):
+            case Protobuf.Game.Effect.EffectType._TURN_BEGIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (Protobuf.Game.Effect.EffectType)(3):
+            case Protobuf.Game.Effect.EffectType._PRE_ATTACH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case (Protobuf.Game.Effect.EffectType)(2):
+            case Protobuf.Game.Effect.EffectType._POST_ATTACH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (Protobuf.Game.Effect.EffectType)(1):
+            case Protobuf.Game.Effect.EffectType._PRE_DEFEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (Protobuf.Game.Effect.EffectType)(4):
+            case Protobuf.Game.Effect.EffectType._POST_DEFEND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case (Protobuf.Game.Effect.EffectType)(5):
+            case Protobuf.Game.Effect.EffectType._DAMAGE_RECEIVED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case (Protobuf.Game.Effect.EffectType)(6):
+            case Protobuf.Game.Effect.EffectType._TURN_END:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
@@ -465,25 +465,25 @@ public sealed partial class VikingsSerializer : TypeModel {
         switch (num)
         {
             case 0:
-                result = (Protobuf.Game.Effect.EffectType)(0);
+                result = Protobuf.Game.Effect.EffectType._TURN_BEGIN;
                 break;
             case 3:
-                result = (Protobuf.Game.Effect.EffectType)(3);
+                result = Protobuf.Game.Effect.EffectType._PRE_ATTACH;
                 break;
             case 2:
-                result = (Protobuf.Game.Effect.EffectType)(2);
+                result = Protobuf.Game.Effect.EffectType._POST_ATTACH;
                 break;
             case 1:
-                result = (Protobuf.Game.Effect.EffectType)(1);
+                result = Protobuf.Game.Effect.EffectType._PRE_DEFEND;
                 break;
             case 4:
-                result = (Protobuf.Game.Effect.EffectType)(4);
+                result = Protobuf.Game.Effect.EffectType._POST_DEFEND;
                 break;
             case 5:
-                result = (Protobuf.Game.Effect.EffectType)(5);
+                result = Protobuf.Game.Effect.EffectType._DAMAGE_RECEIVED;
                 break;
             case 6:
-                result = (Protobuf.Game.Effect.EffectType)(6);
+                result = Protobuf.Game.Effect.EffectType._TURN_END;
                 break;
             default:
                 source.ThrowEnumException(typeof(Protobuf.Game.Effect.EffectType), num);
@@ -500,40 +500,40 @@ public sealed partial class VikingsSerializer : TypeModel {
         // the other.
         switch (value)
         {
-            case (Protobuf.Game.Effect.Special)(0):
+            case Protobuf.Game.Effect.Special.REGULAR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(5):
+            case Protobuf.Game.Effect.Special.METEORITE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(1):
+            case Protobuf.Game.Effect.Special.HEALING:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(2):
+            case Protobuf.Game.Effect.Special.ADRENALINE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(3):
+            case Protobuf.Game.Effect.Special.FREEZE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(4):
+            case Protobuf.Game.Effect.Special.GOD_SWITCH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(6):
+            case Protobuf.Game.Effect.Special.SWAP:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(7):
+            case Protobuf.Game.Effect.Special.EXPLODE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(8):
+            case Protobuf.Game.Effect.Special.BACKDOOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(9):
+            case Protobuf.Game.Effect.Special.BLEED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(10):
+            case Protobuf.Game.Effect.Special.DISARM:
                 global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case (Protobuf.Game.Effect.Special)(11):
+            case Protobuf.Game.Effect.Special.WALL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             default:
@@ -550,40 +550,40 @@ public sealed partial class VikingsSerializer : TypeModel {
         switch (num)
         {
             case 0:
-                result = (Protobuf.Game.Effect.Special)(0);
+                result = Protobuf.Game.Effect.Special.REGULAR;
                 break;
             case 5:
-                result = (Protobuf.Game.Effect.Special)(5);
+                result = Protobuf.Game.Effect.Special.METEORITE;
                 break;
             case 1:
-                result = (Protobuf.Game.Effect.Special)(1);
+                result = Protobuf.Game.Effect.Special.HEALING;
                 break;
             case 2:
-                result = (Protobuf.Game.Effect.Special)(2);
+                result = Protobuf.Game.Effect.Special.ADRENALINE;
                 break;
             case 3:
-                result = (Protobuf.Game.Effect.Special)(3);
+                result = Protobuf.Game.Effect.Special.FREEZE;
                 break;
             case 4:
-                result = (Protobuf.Game.Effect.Special)(4);
+                result = Protobuf.Game.Effect.Special.GOD_SWITCH;
                 break;
             case 6:
-                result = (Protobuf.Game.Effect.Special)(6);
+                result = Protobuf.Game.Effect.Special.SWAP;
                 break;
             case 7:
-                result = (Protobuf.Game.Effect.Special)(7);
+                result = Protobuf.Game.Effect.Special.EXPLODE;
                 break;
             case 8:
-                result = (Protobuf.Game.Effect.Special)(8);
+                result = Protobuf.Game.Effect.Special.BACKDOOR;
                 break;
             case 9:
-                result = (Protobuf.Game.Effect.Special)(9);
+                result = Protobuf.Game.Effect.Special.BLEED;
                 break;
             case 10:
-                result = (Protobuf.Game.Effect.Special)(10);
+                result = Protobuf.Game.Effect.Special.DISARM;
                 break;
             case 11:
-                result = (Protobuf.Game.Effect.Special)(11);
+                result = Protobuf.Game.Effect.Special.WALL;
                 break;
             default:
                 source.ThrowEnumException(typeof(Protobuf.Game.Effect.Special), num);
@@ -598,28 +598,28 @@ public sealed partial class VikingsSerializer : TypeModel {
         // ItemType is limited to 0 to 7 here and in the reader below.
         switch (value)
         {
-            case (Protobuf.Game.Item.ItemType)(0):
+            case Protobuf.Game.Item.ItemType.NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(1):
+            case Protobuf.Game.Item.ItemType._deprecated_1:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(2):
+            case Protobuf.Game.Item.ItemType._deprecated_2:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(3):
+            case Protobuf.Game.Item.ItemType.WEAPON:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(4):
+            case Protobuf.Game.Item.ItemType._deprecated_3:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(5):
+            case Protobuf.Game.Item.ItemType.ARMOR:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(6):
+            case Protobuf.Game.Item.ItemType.CONSUMABLE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case (Protobuf.Game.Item.ItemType)(7):
+            case Protobuf.Game.Item.ItemType.EXTRA_MOVE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             default:
@@ -636,28 +636,28 @@ public sealed partial class VikingsSerializer : TypeModel {
         switch (num)
         {
             case 0:
-                result = (Protobuf.Game.Item.ItemType)(0);
+                result = Protobuf.Game.Item.ItemType.NONE;
                 break;
             case 1:
-                result = (Protobuf.Game.Item.ItemType)(1);
+                result = Protobuf.Game.Item.ItemType._deprecated_1;
                 break;
             case 2:
-                result = (Protobuf.Game.Item.ItemType)(2);
+                result = Protobuf.Game.Item.ItemType._deprecated_2;
                 break;
             case 3:
-                result = (Protobuf.Game.Item.ItemType)(3);
+                result = Protobuf.Game.Item.ItemType.WEAPON;
                 break;
             case 4:
-                result = (Protobuf.Game.Item.ItemType)(4);
+                result = Protobuf.Game.Item.ItemType._deprecated_3;
                 break;
             case 5:
-                result = (Protobuf.Game.Item.ItemType)(5);
+                result = Protobuf.Game.Item.ItemType.ARMOR;
                 break;
             case 6:
-                result = (Protobuf.Game.Item.ItemType)(6);
+                result = Protobuf.Game.Item.ItemType.CONSUMABLE;
                 break;
             case 7:
-                result = (Protobuf.Game.Item.ItemType)(7);
+                result = Protobuf.Game.Item.ItemType.EXTRA_MOVE;
                 break;
             default:
                 source.ThrowEnumException(typeof(Protobuf.Game.Item.ItemType), num);

@@ -292,115 +292,115 @@ public sealed partial class VikingsSerializer : TypeModel
         // number stored in the enum reaches the default branch.
         switch ((Protobuf.Game.Arena.ModeTypes)(int)a)
         {
-            case (Protobuf.Game.Arena.ModeTypes)0:
+            case Protobuf.Game.Arena.ModeTypes.KILL_ALL:
                 ProtoWriter.WriteInt32((int)0, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)1:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP:
                 ProtoWriter.WriteInt32((int)1, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)2:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP:
                 ProtoWriter.WriteInt32((int)2, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)3:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL:
                 ProtoWriter.WriteInt32((int)3, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)4:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE:
                 ProtoWriter.WriteInt32((int)4, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)5:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_PAIN:
                 ProtoWriter.WriteInt32((int)5, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)6:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER:
                 ProtoWriter.WriteInt32((int)6, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)7:
+            case Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET:
                 ProtoWriter.WriteInt32((int)7, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)8:
+            case Protobuf.Game.Arena.ModeTypes.TURNS:
                 ProtoWriter.WriteInt32((int)8, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)9:
+            case Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH:
                 ProtoWriter.WriteInt32((int)9, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)10:
+            case Protobuf.Game.Arena.ModeTypes.VIKINGS:
                 ProtoWriter.WriteInt32((int)10, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)11:
+            case Protobuf.Game.Arena.ModeTypes._deprecated_0:
                 ProtoWriter.WriteInt32((int)11, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)12:
+            case Protobuf.Game.Arena.ModeTypes.BREAK_ALL:
                 ProtoWriter.WriteInt32((int)12, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)13:
+            case Protobuf.Game.Arena.ModeTypes.SAVE_ALL:
                 ProtoWriter.WriteInt32((int)13, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)14:
+            case Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM:
                 ProtoWriter.WriteInt32((int)14, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)15:
+            case Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM:
                 ProtoWriter.WriteInt32((int)15, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)16:
+            case Protobuf.Game.Arena.ModeTypes.SURVIVE:
                 ProtoWriter.WriteInt32((int)16, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)17:
+            case Protobuf.Game.Arena.ModeTypes._deprecated_1:
                 ProtoWriter.WriteInt32((int)17, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)18:
+            case Protobuf.Game.Arena.ModeTypes._deprecated_2:
                 ProtoWriter.WriteInt32((int)18, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)19:
+            case Protobuf.Game.Arena.ModeTypes._deprecated_3:
                 ProtoWriter.WriteInt32((int)19, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)20:
+            case Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE:
                 ProtoWriter.WriteInt32((int)20, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)21:
+            case Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING:
                 ProtoWriter.WriteInt32((int)21, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)22:
+            case Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE:
                 ProtoWriter.WriteInt32((int)22, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)23:
+            case Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE:
                 ProtoWriter.WriteInt32((int)23, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)24:
+            case Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE:
                 ProtoWriter.WriteInt32((int)24, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)25:
+            case Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY:
                 ProtoWriter.WriteInt32((int)25, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)26:
+            case Protobuf.Game.Arena.ModeTypes.EARN_COINS:
                 ProtoWriter.WriteInt32((int)26, b);
                 break;
                 
-            case (Protobuf.Game.Arena.ModeTypes)27:
+            case Protobuf.Game.Arena.ModeTypes.EARN_SCORE:
                 ProtoWriter.WriteInt32((int)27, b);
                 break;
                 
@@ -423,115 +423,115 @@ public sealed partial class VikingsSerializer : TypeModel
         switch (v2)
         {
             case 0:
-                v1 = (Protobuf.Game.Arena.ModeTypes)0;
+                v1 = Protobuf.Game.Arena.ModeTypes.KILL_ALL;
                 break;
                 
             case 1:
-                v1 = (Protobuf.Game.Arena.ModeTypes)1;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP;
                 break;
                 
             case 2:
-                v1 = (Protobuf.Game.Arena.ModeTypes)2;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP;
                 break;
                 
             case 3:
-                v1 = (Protobuf.Game.Arena.ModeTypes)3;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL;
                 break;
                 
             case 4:
-                v1 = (Protobuf.Game.Arena.ModeTypes)4;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE;
                 break;
                 
             case 5:
-                v1 = (Protobuf.Game.Arena.ModeTypes)5;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_PAIN;
                 break;
                 
             case 6:
-                v1 = (Protobuf.Game.Arena.ModeTypes)6;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER;
                 break;
                 
             case 7:
-                v1 = (Protobuf.Game.Arena.ModeTypes)7;
+                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET;
                 break;
                 
             case 8:
-                v1 = (Protobuf.Game.Arena.ModeTypes)8;
+                v1 = Protobuf.Game.Arena.ModeTypes.TURNS;
                 break;
                 
             case 9:
-                v1 = (Protobuf.Game.Arena.ModeTypes)9;
+                v1 = Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH;
                 break;
                 
             case 10:
-                v1 = (Protobuf.Game.Arena.ModeTypes)10;
+                v1 = Protobuf.Game.Arena.ModeTypes.VIKINGS;
                 break;
                 
             case 11:
-                v1 = (Protobuf.Game.Arena.ModeTypes)11;
+                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_0;
                 break;
                 
             case 12:
-                v1 = (Protobuf.Game.Arena.ModeTypes)12;
+                v1 = Protobuf.Game.Arena.ModeTypes.BREAK_ALL;
                 break;
                 
             case 13:
-                v1 = (Protobuf.Game.Arena.ModeTypes)13;
+                v1 = Protobuf.Game.Arena.ModeTypes.SAVE_ALL;
                 break;
                 
             case 14:
-                v1 = (Protobuf.Game.Arena.ModeTypes)14;
+                v1 = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM;
                 break;
                 
             case 15:
-                v1 = (Protobuf.Game.Arena.ModeTypes)15;
+                v1 = Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM;
                 break;
                 
             case 16:
-                v1 = (Protobuf.Game.Arena.ModeTypes)16;
+                v1 = Protobuf.Game.Arena.ModeTypes.SURVIVE;
                 break;
                 
             case 17:
-                v1 = (Protobuf.Game.Arena.ModeTypes)17;
+                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_1;
                 break;
                 
             case 18:
-                v1 = (Protobuf.Game.Arena.ModeTypes)18;
+                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_2;
                 break;
                 
             case 19:
-                v1 = (Protobuf.Game.Arena.ModeTypes)19;
+                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_3;
                 break;
                 
             case 20:
-                v1 = (Protobuf.Game.Arena.ModeTypes)20;
+                v1 = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE;
                 break;
                 
             case 21:
-                v1 = (Protobuf.Game.Arena.ModeTypes)21;
+                v1 = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING;
                 break;
                 
             case 22:
-                v1 = (Protobuf.Game.Arena.ModeTypes)22;
+                v1 = Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE;
                 break;
                 
             case 23:
-                v1 = (Protobuf.Game.Arena.ModeTypes)23;
+                v1 = Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE;
                 break;
                 
             case 24:
-                v1 = (Protobuf.Game.Arena.ModeTypes)24;
+                v1 = Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE;
                 break;
                 
             case 25:
-                v1 = (Protobuf.Game.Arena.ModeTypes)25;
+                v1 = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY;
                 break;
                 
             case 26:
-                v1 = (Protobuf.Game.Arena.ModeTypes)26;
+                v1 = Protobuf.Game.Arena.ModeTypes.EARN_COINS;
                 break;
                 
             case 27:
-                v1 = (Protobuf.Game.Arena.ModeTypes)27;
+                v1 = Protobuf.Game.Arena.ModeTypes.EARN_SCORE;
                 break;
                 
             default:
