@@ -805,11 +805,10 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
                     {
                       // Each slot starts from null, so every entry becomes a new object instead of
                       // merging into an earlier slot.
-                      Protobuf.Game.Account.OwnSlot emptySlot = null;
                       ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
                       // Reading from null always returns a new instance, even for an empty slot
                       // body, so the list receives no null entries.
-                      Protobuf.Game.Account.OwnSlot slot = VikingsSerializer.Read(emptySlot, b);
+                      Protobuf.Game.Account.OwnSlot slot = VikingsSerializer.Read((Protobuf.Game.Account.OwnSlot)null, b);
                       ProtoBuf.ProtoReader.EndSubItem(token, b);
                       slots.Add(slot);
                     }
@@ -868,8 +867,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
               a = new Protobuf.Game.Account.OwnViking();
               ProtoBuf.ProtoReader.NoteObject(a, b);
             }
-            // grade_time is unsigned 32-bit, and it is written with WriteUInt32 for the same
-            // reason.
+            // grade_time is unsigned 32-bit, so it is read with ReadUInt32 to match WriteUInt32.
             a.grade_time = b.ReadUInt32();
           }
         }

@@ -157,8 +157,8 @@ public sealed partial class VikingsSerializer : TypeModel {
 
   private static void Write(Protobuf.Game.Action.ActionTrigger a, ProtoWriter b) {
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    // The mapping is explicit and not sequential; for example, STARTED_UPGRADING_BUILDING is 12
-    // and CLAIMED_BUSINESS is 1. Changing a number here without the same change in Read breaks
+    // The mapping is explicit and not sequential; for example, START is 12
+    // and ALLY_TURN is 1. Changing a number here without the same change in Read breaks
     // stored and exchanged data.
     if(a == Protobuf.Game.Action.ActionTrigger.NONE_1) ProtoWriter.WriteInt32(0, b);
     else if(a == Protobuf.Game.Action.ActionTrigger.START) ProtoWriter.WriteInt32(12, b);
@@ -186,7 +186,7 @@ public sealed partial class VikingsSerializer : TypeModel {
   private static Protobuf.Game.Action.ActionTrigger Read(Protobuf.Game.Action.ActionTrigger a, ProtoReader b) {
     Protobuf.Game.Action.ActionTrigger c = default(Protobuf.Game.Action.ActionTrigger);
     int d = b.ReadInt32();
-    // This must mirror the Write mapping exactly. For example, 18 reads back as JOINED_CLAN.
+    // This must mirror the Write mapping exactly. For example, 18 reads back as OBSTACLE_TOUCH_ENEMY.
     if(d == 0) c = Protobuf.Game.Action.ActionTrigger.NONE_1;
     else if(d == 12) c = Protobuf.Game.Action.ActionTrigger.START;
     else if(d == 1) c = Protobuf.Game.Action.ActionTrigger.ALLY_TURN;
@@ -269,7 +269,7 @@ public sealed partial class VikingsSerializer : TypeModel {
     if(a.type != default(Protobuf.Game.Arena.ModeTypes)) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
       Protobuf.Game.Arena.ModeTypes j = a.type;
-      // The wire numbers run 0 to 27 in the order listed. For example, DEFENSE_CHANCE is 27.
+      // The wire numbers run 0 to 27 in the order listed. For example, EARN_SCORE is 27.
       if(j == Protobuf.Game.Arena.ModeTypes.KILL_ALL) ProtoWriter.WriteInt32(0, b);
       else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP) ProtoWriter.WriteInt32(1, b);
       else if(j == Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP) ProtoWriter.WriteInt32(2, b);
