@@ -29,7 +29,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             // A negative grade is sign-extended to 64 bits on the wire. For example, -1 takes ten
             // bytes while 1 takes one.
             int value = obj.grade;
-            if (value != (int)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
@@ -37,7 +37,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         // current_exp = 5
         {
             int value = obj.current_exp;
-            if (value != (int)0) {
+            if (value != 0) {
                 // The tag byte for field 5 as a varint is (5 << 3) | 0 = 0x28. Fields 3 and 4 are
                 // never written here.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
@@ -75,14 +75,14 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     if (obj == null) { global::Protobuf.Game.Account.OwnAbility created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.OwnAbility(), reader); obj = created; }
                     {
                         // If field 2 occurs more than once, the last value read wins.
-                        global::Protobuf.Game.Account.OwnAbility target = obj; target.grade = (int)reader.ReadInt32();
+                        global::Protobuf.Game.Account.OwnAbility target = obj; target.grade = reader.ReadInt32();
                     }
                     break;
                 }
                 case 5: {
                     if (obj == null) { global::Protobuf.Game.Account.OwnAbility created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.OwnAbility(), reader); obj = created; }
                         {
-                            global::Protobuf.Game.Account.OwnAbility target = obj; target.current_exp = (int)reader.ReadInt32();
+                            global::Protobuf.Game.Account.OwnAbility target = obj; target.current_exp = reader.ReadInt32();
                         }
                     break;
                 }
@@ -117,7 +117,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         {
             int value = obj.energy;
-            if (value != (int)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // For example, energy 300 is written as tag 0x10 followed by 0xAC 0x02, three
                 // bytes in all.
@@ -143,7 +143,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 case 2: {
                     if (obj == null) { global::Protobuf.Game.Account.EnergyPrice created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.EnergyPrice(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.EnergyPrice target = obj; target.energy = (int)reader.ReadInt32();
+                        global::Protobuf.Game.Account.EnergyPrice target = obj; target.energy = reader.ReadInt32();
                     }
                     break;
                 }
@@ -191,10 +191,10 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             if (value != global::Protobuf.Game.Account.ResourceType.MONEY) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (value) {
-                    case global::Protobuf.Game.Account.ResourceType.MONEY: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                    case global::Protobuf.Game.Account.ResourceType.PREMIUM_MONEY: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::Protobuf.Game.Account.ResourceType.ENERGY: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::Protobuf.Game.Account.ResourceType.PORTAL_KEY: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    case global::Protobuf.Game.Account.ResourceType.MONEY: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                    case global::Protobuf.Game.Account.ResourceType.PREMIUM_MONEY: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::Protobuf.Game.Account.ResourceType.ENERGY: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::Protobuf.Game.Account.ResourceType.PORTAL_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                     // Any value without a named member, such as a cast (ResourceType)7, makes the
                     // write throw.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
@@ -203,7 +203,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         {
             uint value = obj.time;
-            if (value != (uint)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 // The unsigned varint needs five bytes once time reaches 2^28, that is 268435456.
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
@@ -213,7 +213,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             bool value = obj.is_satisfied;
             // Only true is written. A reader merging into an object whose is_satisfied is already
             // true keeps it true when field 5 is absent.
-            if (value != (bool)false) {
+            if (value) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
@@ -263,14 +263,14 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 case 4: {
                     if (obj == null) { global::Protobuf.Game.Account.Request created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.Request(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.Request target = obj; target.time = (uint)reader.ReadUInt32();
+                        global::Protobuf.Game.Account.Request target = obj; target.time = reader.ReadUInt32();
                     }
                     break;
                 }
                 case 5: {
                     if (obj == null) { global::Protobuf.Game.Account.Request created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.Request(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.Request target = obj; target.is_satisfied = (bool)reader.ReadBoolean();
+                        global::Protobuf.Game.Account.Request target = obj; target.is_satisfied = reader.ReadBoolean();
                     }
                     break;
                 }
@@ -303,7 +303,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         {
             uint value = obj.start_time;
-            if (value != (uint)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
@@ -311,14 +311,14 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         // loss_time = 3
         {
             uint value = obj.loss_time;
-            if (value != (uint)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
         }
         {
             int value = obj.start_count;
-            if (value != (int)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
@@ -326,7 +326,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         {
             int value = obj.progress;
             // A negative progress or start_count is sign-extended and takes ten bytes on the wire.
-            if (value != (int)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
@@ -361,28 +361,28 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 case 2: {
                     if (obj == null) { global::Protobuf.Game.Account.AdventureProgress created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.AdventureProgress(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.AdventureProgress target = obj; target.start_time = (uint)reader.ReadUInt32();
+                        global::Protobuf.Game.Account.AdventureProgress target = obj; target.start_time = reader.ReadUInt32();
                     }
                     break;
                 }
                 case 3: {
                     if (obj == null) { global::Protobuf.Game.Account.AdventureProgress created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.AdventureProgress(), reader); obj = created; }
                         {
-                            global::Protobuf.Game.Account.AdventureProgress target = obj; target.loss_time = (uint)reader.ReadUInt32();
+                            global::Protobuf.Game.Account.AdventureProgress target = obj; target.loss_time = reader.ReadUInt32();
                         }
                     break;
                 }
                 case 4: {
                     if (obj == null) { global::Protobuf.Game.Account.AdventureProgress created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.AdventureProgress(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.AdventureProgress target = obj; target.start_count = (int)reader.ReadInt32();
+                        global::Protobuf.Game.Account.AdventureProgress target = obj; target.start_count = reader.ReadInt32();
                     }
                     break;
                 }
                 case 5: {
                     if (obj == null) { global::Protobuf.Game.Account.AdventureProgress created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.AdventureProgress(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.AdventureProgress target = obj; target.progress = (int)reader.ReadInt32();
+                        global::Protobuf.Game.Account.AdventureProgress target = obj; target.progress = reader.ReadInt32();
                     }
                     break;
                 }
@@ -435,7 +435,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             bool value = obj.accepted;
             // Only true is written. Reading into a reused Transaction whose accepted is already
             // true leaves it true when field 3 is missing.
-            if (value != (bool)false) {
+            if (value) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
             }
@@ -475,7 +475,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 case 3: {
                     if (obj == null) { global::Protobuf.Game.Account.Transaction created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.Transaction(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.Transaction target = obj; target.accepted = (bool)reader.ReadBoolean();
+                        global::Protobuf.Game.Account.Transaction target = obj; target.accepted = reader.ReadBoolean();
                     }
                     break;
                 }
@@ -505,7 +505,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         if (obj.GetType() != typeof(global::Protobuf.Game.Account.ClientLog)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protobuf.Game.Account.ClientLog), obj.GetType()); };
         {
             uint value = obj.log_id;
-            if (value != (uint)0) {
+            if (value != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, writer);
             }
@@ -535,18 +535,18 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             if (value != global::Protobuf.Game.Account.ClientLogType.STORE_SHOW) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (value) {
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_SHOW: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_SHOP: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_VERIFY: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_READ: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_SHOW: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_SHOP: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_INALU_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_SHOP_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_VERIFY: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_APPLE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_GOOGLE_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                    case global::Protobuf.Game.Account.ClientLogType.STORE_PAYMENT_READ: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
                     // A value with no named member makes the write throw.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
                 }
@@ -571,7 +571,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 case 1: {
                     if (obj == null) { global::Protobuf.Game.Account.ClientLog created; global::ProtoBuf.ProtoReader.NoteObject(created = new global::Protobuf.Game.Account.ClientLog(), reader); obj = created; }
                     {
-                        global::Protobuf.Game.Account.ClientLog target = obj; target.log_id = (uint)reader.ReadUInt32();
+                        global::Protobuf.Game.Account.ClientLog target = obj; target.log_id = reader.ReadUInt32();
                     }
                     break;
                 }

@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 
 using ProtoBuf;
-using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 
 
@@ -19,7 +17,7 @@ public sealed partial class VikingsSerializer : TypeModel
         if (v1 != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken v1Token = ProtoWriter.StartSubItem((object)v1, b);
+            SubItemToken v1Token = ProtoWriter.StartSubItem(v1, b);
             VikingsSerializer.Write(v1, b);
             ProtoWriter.EndSubItem(v1Token, b);
         }
@@ -27,7 +25,7 @@ public sealed partial class VikingsSerializer : TypeModel
         if (v2 != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken v2Token = ProtoWriter.StartSubItem((object)v2, b);
+            SubItemToken v2Token = ProtoWriter.StartSubItem(v2, b);
             VikingsSerializer.Write(v2, b);
             ProtoWriter.EndSubItem(v2Token, b);
         }
@@ -50,7 +48,7 @@ public sealed partial class VikingsSerializer : TypeModel
                     break;
 
                 default:
-                    ProtoWriter.ThrowEnumException(b, (object)v3);
+                    ProtoWriter.ThrowEnumException(b, v3);
                     break;
             }
         }
@@ -85,7 +83,7 @@ public sealed partial class VikingsSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, b);
             ProtoWriter.WriteInt32(v8, b);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -257,15 +255,14 @@ public sealed partial class VikingsSerializer : TypeModel
                     }
                     
                 // Unknown field numbers are kept rather than dropped, so a message from a newer
-                // schema survives a read and write round trip. The cast assumes PoolAccount
-                // implements IExtensible.
+                // schema survives a read and write round trip.
                 default:
                     if (a == null)
                     {
                         a = new Protobuf.Game.Account.PvpPool.PoolAccount();
                         ProtoReader.NoteObject(a, b);
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -288,124 +285,123 @@ public sealed partial class VikingsSerializer : TypeModel
     static void Write(Protobuf.Game.Arena.ModeTypes a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        // The cast to int and back makes the switch compare the numeric value, so an undefined
-        // number stored in the enum reaches the default branch.
-        switch ((Protobuf.Game.Arena.ModeTypes)(int)a)
+        // A number stored in the enum that has no case here reaches the default branch.
+        switch (a)
         {
             case Protobuf.Game.Arena.ModeTypes.KILL_ALL:
-                ProtoWriter.WriteInt32((int)0, b);
+                ProtoWriter.WriteInt32(0, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP:
-                ProtoWriter.WriteInt32((int)1, b);
+                ProtoWriter.WriteInt32(1, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP:
-                ProtoWriter.WriteInt32((int)2, b);
+                ProtoWriter.WriteInt32(2, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL:
-                ProtoWriter.WriteInt32((int)3, b);
+                ProtoWriter.WriteInt32(3, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE:
-                ProtoWriter.WriteInt32((int)4, b);
+                ProtoWriter.WriteInt32(4, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_PAIN:
-                ProtoWriter.WriteInt32((int)5, b);
+                ProtoWriter.WriteInt32(5, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER:
-                ProtoWriter.WriteInt32((int)6, b);
+                ProtoWriter.WriteInt32(6, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET:
-                ProtoWriter.WriteInt32((int)7, b);
+                ProtoWriter.WriteInt32(7, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.TURNS:
-                ProtoWriter.WriteInt32((int)8, b);
+                ProtoWriter.WriteInt32(8, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH:
-                ProtoWriter.WriteInt32((int)9, b);
+                ProtoWriter.WriteInt32(9, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.VIKINGS:
-                ProtoWriter.WriteInt32((int)10, b);
+                ProtoWriter.WriteInt32(10, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_0:
-                ProtoWriter.WriteInt32((int)11, b);
+                ProtoWriter.WriteInt32(11, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.BREAK_ALL:
-                ProtoWriter.WriteInt32((int)12, b);
+                ProtoWriter.WriteInt32(12, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SAVE_ALL:
-                ProtoWriter.WriteInt32((int)13, b);
+                ProtoWriter.WriteInt32(13, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM:
-                ProtoWriter.WriteInt32((int)14, b);
+                ProtoWriter.WriteInt32(14, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM:
-                ProtoWriter.WriteInt32((int)15, b);
+                ProtoWriter.WriteInt32(15, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SURVIVE:
-                ProtoWriter.WriteInt32((int)16, b);
+                ProtoWriter.WriteInt32(16, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_1:
-                ProtoWriter.WriteInt32((int)17, b);
+                ProtoWriter.WriteInt32(17, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_2:
-                ProtoWriter.WriteInt32((int)18, b);
+                ProtoWriter.WriteInt32(18, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_3:
-                ProtoWriter.WriteInt32((int)19, b);
+                ProtoWriter.WriteInt32(19, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE:
-                ProtoWriter.WriteInt32((int)20, b);
+                ProtoWriter.WriteInt32(20, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING:
-                ProtoWriter.WriteInt32((int)21, b);
+                ProtoWriter.WriteInt32(21, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE:
-                ProtoWriter.WriteInt32((int)22, b);
+                ProtoWriter.WriteInt32(22, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE:
-                ProtoWriter.WriteInt32((int)23, b);
+                ProtoWriter.WriteInt32(23, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE:
-                ProtoWriter.WriteInt32((int)24, b);
+                ProtoWriter.WriteInt32(24, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY:
-                ProtoWriter.WriteInt32((int)25, b);
+                ProtoWriter.WriteInt32(25, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.EARN_COINS:
-                ProtoWriter.WriteInt32((int)26, b);
+                ProtoWriter.WriteInt32(26, b);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.EARN_SCORE:
-                ProtoWriter.WriteInt32((int)27, b);
+                ProtoWriter.WriteInt32(27, b);
                 break;
                 
             default:
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(b, a);
                 break;
         }
     }
@@ -553,7 +549,7 @@ public sealed partial class VikingsSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, b);
             // WireType.String marks the field as length-delimited. The sub-item token must be
             // closed by EndSubItem after the nested Write so the length prefix is filled in.
-            SubItemToken v2 = ProtoWriter.StartSubItem((object)v1, b);
+            SubItemToken v2 = ProtoWriter.StartSubItem(v1, b);
             VikingsSerializer.Write(v1, b);
             ProtoWriter.EndSubItem(v2, b);
         }
@@ -564,17 +560,17 @@ public sealed partial class VikingsSerializer : TypeModel
         if (v3 != default(int))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32((int)v3, b);
+            ProtoWriter.WriteInt32(v3, b);
         }
         int v4 = a.weight;
         if (v4 != default(int))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32((int)v4, b);
+            ProtoWriter.WriteInt32(v4, b);
         }
         // Fields kept from an earlier read are appended after the known ones, so unknown data
         // passes through unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -637,7 +633,7 @@ public sealed partial class VikingsSerializer : TypeModel
                         a = new Protobuf.Game.Booster.AbilityBooster();
                         ProtoReader.NoteObject(a, b);
                     }
-                    b.AppendExtensionData((IExtensible)a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -657,26 +653,26 @@ public sealed partial class VikingsSerializer : TypeModel
     static void Write(Protobuf.Game.Account.PvpPool.PoolType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch ((Protobuf.Game.Account.PvpPool.PoolType)(int)a)
+        switch (a)
         {
             case (Protobuf.Game.Account.PvpPool.PoolType)0:
-                ProtoWriter.WriteInt32((int)0, b);
+                ProtoWriter.WriteInt32(0, b);
                 break;
                 
             case (Protobuf.Game.Account.PvpPool.PoolType)1:
-                ProtoWriter.WriteInt32((int)1, b);
+                ProtoWriter.WriteInt32(1, b);
                 break;
                 
             case (Protobuf.Game.Account.PvpPool.PoolType)2:
-                ProtoWriter.WriteInt32((int)2, b);
+                ProtoWriter.WriteInt32(2, b);
                 break;
                 
             case (Protobuf.Game.Account.PvpPool.PoolType)3:
-                ProtoWriter.WriteInt32((int)3, b);
+                ProtoWriter.WriteInt32(3, b);
                 break;
                 
             default:
-                ProtoWriter.ThrowEnumException(b, (object)a);
+                ProtoWriter.ThrowEnumException(b, a);
                 break;
         }
     }
@@ -721,9 +717,9 @@ public sealed partial class VikingsSerializer : TypeModel
     /// </summary>
     protected override int GetKeyImpl(Type type)
     {
-        int value;
-        if (knownTypes.TryGetValue(type, out value))
-            return value;
+        int key;
+        if (knownTypes.TryGetValue(type, out key))
+            return key;
         else
             return -1;	
     }

@@ -219,7 +219,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         // Zero is not written, so 0 and absent look the same on the wire. With days = 7 the output
         // is header 0x10 ((2 << 3) | 0) followed by 0x07. A negative value takes ten bytes as an
         // int32 varint.
-        if(obj.days != (int)0) {
+        if(obj.days != 0) {
             global::Protobuf.Game.DailyBonus tmp3 = obj;
             int tmp4 = tmp3.days;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
@@ -309,9 +309,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 // these cases does.
                 switch(tmp9)
                 {
-                    case Protobuf.Game.Payment.PaymentType.NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                    case Protobuf.Game.Payment.PaymentType.APPSTORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case Protobuf.Game.Payment.PaymentType.PLAYMARKET: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+                    case Protobuf.Game.Payment.PaymentType.NONE: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case Protobuf.Game.Payment.PaymentType.APPSTORE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case Protobuf.Game.Payment.PaymentType.PLAYMARKET: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     // A value outside the three members throws after the field header has already
                     // gone to dest, so the output written up to that point is incomplete.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp9); break;
@@ -389,9 +389,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     // payment types cannot be read by this code.
                     switch(tmp10)
                     {
-                        case (int)0: tmp9.type = global::Protobuf.Game.Payment.PaymentType.NONE; break;
-                        case (int)1: tmp9.type = global::Protobuf.Game.Payment.PaymentType.APPSTORE; break;
-                        case (int)2: tmp9.type = global::Protobuf.Game.Payment.PaymentType.PLAYMARKET; break;
+                        case 0: tmp9.type = global::Protobuf.Game.Payment.PaymentType.NONE; break;
+                        case 1: tmp9.type = global::Protobuf.Game.Payment.PaymentType.APPSTORE; break;
+                        case 2: tmp9.type = global::Protobuf.Game.Payment.PaymentType.PLAYMARKET; break;
                         default: source.ThrowEnumException(typeof(global::Protobuf.Game.Payment.PaymentType), tmp10); break;
                     }
                 } break;
@@ -463,11 +463,11 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             {
                 // The mapping from member to wire number must stay identical to the one in Read
                 // below.
-                case Protobuf.Game.DeviceType.iOS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                case Protobuf.Game.DeviceType.Android: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                case Protobuf.Game.DeviceType.macOS: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                case Protobuf.Game.DeviceType.Windows: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-                case Protobuf.Game.DeviceType.Editor: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+                case Protobuf.Game.DeviceType.iOS: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case Protobuf.Game.DeviceType.Android: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case Protobuf.Game.DeviceType.macOS: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case Protobuf.Game.DeviceType.Windows: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case Protobuf.Game.DeviceType.Editor: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                 // A value that is not one of the five members throws after the header is written.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp0); break;
             }
@@ -481,11 +481,11 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         int tmp0 = source.ReadInt32();
         switch(tmp0)
         {
-            case (int)0: obj = global::Protobuf.Game.DeviceType.iOS; break;
-            case (int)1: obj = global::Protobuf.Game.DeviceType.Android; break;
-            case (int)2: obj = global::Protobuf.Game.DeviceType.macOS; break;
-            case (int)3: obj = global::Protobuf.Game.DeviceType.Windows; break;
-            case (int)4: obj = global::Protobuf.Game.DeviceType.Editor; break;
+            case 0: obj = global::Protobuf.Game.DeviceType.iOS; break;
+            case 1: obj = global::Protobuf.Game.DeviceType.Android; break;
+            case 2: obj = global::Protobuf.Game.DeviceType.macOS; break;
+            case 3: obj = global::Protobuf.Game.DeviceType.Windows; break;
+            case 4: obj = global::Protobuf.Game.DeviceType.Editor; break;
             // A number outside 0–4 throws, so nothing is returned for it.
             default: source.ThrowEnumException(typeof(global::Protobuf.Game.DeviceType), tmp0); break;
         }
@@ -515,10 +515,10 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 global::Protobuf.Game.BugReport.ReportType tmp7 = tmp4;
                 switch(tmp7)
                 {
-                    case Protobuf.Game.BugReport.ReportType.BUG: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-                    case Protobuf.Game.BugReport.ReportType.PROPOSAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-                    case Protobuf.Game.BugReport.ReportType.SUPPORT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-                    case Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+                    case Protobuf.Game.BugReport.ReportType.BUG: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case Protobuf.Game.BugReport.ReportType.PROPOSAL: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case Protobuf.Game.BugReport.ReportType.SUPPORT: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     // An undefined ReportType throws after the field 2 header has been written.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp7); break;
                 }
@@ -574,10 +574,10 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     // Numbers outside 0–3 throw instead of being kept as unknown data.
                     switch(tmp6)
                     {
-                        case (int)0: tmp4.type = global::Protobuf.Game.BugReport.ReportType.BUG; break;
-                        case (int)1: tmp4.type = global::Protobuf.Game.BugReport.ReportType.PROPOSAL; break;
-                        case (int)2: tmp4.type = global::Protobuf.Game.BugReport.ReportType.SUPPORT; break;
-                        case (int)3: tmp4.type = global::Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY; break;
+                        case 0: tmp4.type = global::Protobuf.Game.BugReport.ReportType.BUG; break;
+                        case 1: tmp4.type = global::Protobuf.Game.BugReport.ReportType.PROPOSAL; break;
+                        case 2: tmp4.type = global::Protobuf.Game.BugReport.ReportType.SUPPORT; break;
+                        case 3: tmp4.type = global::Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY; break;
                         default: source.ThrowEnumException(typeof(global::Protobuf.Game.BugReport.ReportType), tmp6); break;
                     }
                 } break;
@@ -652,7 +652,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             }
         }
         // An index of 0 is omitted, so it cannot be told apart from a missing index.
-        if(obj.index != (int)0) {
+        if(obj.index != 0) {
             global::Protobuf.Game.Mission tmp7 = obj;
             int tmp8 = tmp7.index;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
