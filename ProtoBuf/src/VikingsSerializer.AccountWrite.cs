@@ -1,6 +1,4 @@
-using System;
 using Protobuf.Game;
-using Protobuf;
 
 public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
   /// <summary>

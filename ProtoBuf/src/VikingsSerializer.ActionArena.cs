@@ -1,7 +1,5 @@
 using Protobuf.Game;
 using ProtoBuf;
-using ProtoBuf.Meta;
-using System;
 using System.Collections.Generic;
 
 public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel

@@ -1,7 +1,4 @@
-using System;
 using System.Collections.Generic;
-using ProtoBuf;
-using ProtoBuf.Meta;
 
 public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 	

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Generic;
-using ProtoBuf;
-using ProtoBuf.Meta;
 
 public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
