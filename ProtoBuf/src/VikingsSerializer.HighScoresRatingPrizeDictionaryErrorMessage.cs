@@ -2,9 +2,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
     private static void Write(Protobuf.Game.HighScores instance, global::ProtoBuf.ProtoWriter dest) {
         // Only the exact type is accepted. A subclass instance throws here rather than being
         // written with this type's fields alone.
-        if (((object)instance).GetType() != typeof(Protobuf.Game.HighScores))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.HighScores), ((object)instance).GetType());
-        { uint val = (uint)instance.mission_id;
+        if (instance.GetType() != typeof(Protobuf.Game.HighScores))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.HighScores), instance.GetType());
+        { uint val = instance.mission_id;
             if (val != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
@@ -16,14 +16,14 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix for this score, and EndSubItem fills
                     // it in once the nested fields are written.
-                    global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem((object)wr[i], dest);
+                    global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(wr[i], dest);
                     Write(wr[i], dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
                 } }
         }
         // Unknown fields kept from an earlier read are written back after the known ones, so a
         // message passed through this code loses nothing it did not understand.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static Protobuf.Game.HighScores Read(Protobuf.Game.HighScores instance, global::ProtoBuf.ProtoReader source) {
         int num;
@@ -56,7 +56,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     } break;
                 default: {
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new Protobuf.Game.HighScores(), source); }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 } break;
             }
         }
@@ -66,9 +66,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         return instance;
     }
     private static void Write(Protobuf.Game.RatingPrize instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(Protobuf.Game.RatingPrize))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.RatingPrize), ((object)instance).GetType());
-        { int val = (int)instance.fromPlace;
+        if (instance.GetType() != typeof(Protobuf.Game.RatingPrize))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Game.RatingPrize), instance.GetType());
+        { int val = instance.fromPlace;
             if (val != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Zero is skipped, so a place of 0 reads back as the field default. A negative
@@ -77,7 +77,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
-        { int val = (int)instance.toPlace;
+        { int val = instance.toPlace;
             if (val != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
@@ -87,12 +87,12 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             Protobuf.Game.Money val = instance.reward;
             if (val != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem((object)val, dest);
+                global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
                 Write(val, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static Protobuf.Game.RatingPrize Read(Protobuf.Game.RatingPrize instance, global::ProtoBuf.ProtoReader source) {
         int num;
@@ -112,7 +112,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 } break;
                 default: {
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new Protobuf.Game.RatingPrize(), source); }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 } break;
             }
         }
@@ -120,9 +120,9 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         return instance;
     }
     private static void Write(Protobuf.Dictionary instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(Protobuf.Dictionary))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Dictionary), ((object)instance).GetType());
-        { ulong val = (ulong)instance.prototype;
+        if (instance.GetType() != typeof(Protobuf.Dictionary))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.Dictionary), instance.GetType());
+        { ulong val = instance.prototype;
             if (val != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // The identifier is a varint holding seven bits per byte. For example, 300 takes
@@ -130,13 +130,13 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
             }
         }
-        { ulong val = (ulong)instance.instance;
+        { ulong val = instance.instance;
             if (val != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
             }
         }
-        { Protobuf.Dictionary.Diff val = (Protobuf.Dictionary.Diff)instance.diff;
+        { Protobuf.Dictionary.Diff val = instance.diff;
             // CREATION is treated as the default and is never written. A reader that finds no
             // field 3 leaves diff as the constructor set it, so the CREATION case below is
             // unreachable.
@@ -155,12 +155,12 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     default:
                         // A value outside the three known members throws instead of producing
                         // bytes that the reader would reject.
-                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)val);
+                        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
                         break;
                 }
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static Protobuf.Dictionary Read(Protobuf.Dictionary instance, global::ProtoBuf.ProtoReader source) {
         int num;
@@ -200,7 +200,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new Protobuf.Dictionary(), source); }
                     // Fields with unknown numbers are stored whole on the instance. The matching
                     // Write appends them again.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 } break;
             }
         }
@@ -208,8 +208,8 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         return instance;
     }
     private static void Write(Protobuf.ErrorMessage instance, global::ProtoBuf.ProtoWriter dest) {
-        if (((object)instance).GetType() != typeof(Protobuf.ErrorMessage))
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.ErrorMessage), ((object)instance).GetType());
+        if (instance.GetType() != typeof(Protobuf.ErrorMessage))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protobuf.ErrorMessage), instance.GetType());
         { string val = instance.function;
             // Both null and empty strings are left out. After a round trip, an empty string comes
             // back as whatever the constructor set.
@@ -224,7 +224,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 global::ProtoBuf.ProtoWriter.WriteString(val, dest);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static Protobuf.ErrorMessage Read(Protobuf.ErrorMessage instance, global::ProtoBuf.ProtoReader source) {
         int num;
@@ -240,7 +240,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 } break;
                 default: {
             if (instance == null) { global::ProtoBuf.ProtoReader.NoteObject(instance = new Protobuf.ErrorMessage(), source); }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                 } break;
             }
         }

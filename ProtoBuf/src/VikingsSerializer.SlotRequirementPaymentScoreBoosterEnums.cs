@@ -1,4 +1,3 @@
-using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -59,7 +58,7 @@ public sealed partial class VikingsSerializer : TypeModel
 				ProtoReader.EndSubItem(token, source);
 				// Assigned only when the nested read produced an object, so an existing
 				// unlock_price is never cleared.
-				if ((object)money2 != null)
+				if (money2 != null)
 				{
 					slotRequirement4.unlock_price = money2;
 				}
@@ -499,7 +498,7 @@ public sealed partial class VikingsSerializer : TypeModel
 				SubItemToken token2 = ProtoReader.StartSubItem(source);
 				global::Protobuf.Dictionary obj = Read(dictionary, source);
 				ProtoReader.EndSubItem(token2, source);
-				if ((object)obj != null)
+				if (obj != null)
 				{
 					booster3.id = obj;
 				}
@@ -594,7 +593,7 @@ public sealed partial class VikingsSerializer : TypeModel
 				SubItemToken token9 = ProtoReader.StartSubItem(source);
 				global::Protobuf.Game.Money money2 = Read(money, source);
 				ProtoReader.EndSubItem(token9, source);
-				if ((object)money2 != null)
+				if (money2 != null)
 				{
 					booster16.cost = money2;
 				}
