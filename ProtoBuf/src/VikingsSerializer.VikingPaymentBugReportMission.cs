@@ -155,7 +155,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(tmp35, source);
                         obj = tmp35;
                     }
-                    // Any non-zero varint counts as true.
+                    // ReadBoolean takes 0 and 1 only; any other number throws.
                     obj.hide_from_shop = source.ReadBoolean();
                 } break;
                 case 14: {
@@ -196,7 +196,6 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         return obj;
     }
-    #pragma warning disable CS1591
     /// <summary>
     /// Writes a DailyBonus. Fields go out in ascending number order, followed by any unknown data
     /// kept from an earlier read.
@@ -275,8 +274,6 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         return obj;
     }
-    #pragma warning restore CS1591
-    #pragma warning disable CS1591
     private static void Write(global::Protobuf.Game.Payment obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Exact type only, for the same reason as DailyBonus.
@@ -314,7 +311,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     case Protobuf.Game.Payment.PaymentType.PLAYMARKET: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     // A value outside the three members throws after the field header has already
                     // gone to dest, so the output written up to that point is incomplete.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp9); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp9); break;
                 }
             }
         }
@@ -401,7 +398,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(tmp11, source);
                         obj = tmp11;
                     }
-                    // Any non-zero varint reads as true.
+                    // ReadBoolean takes 0 and 1 only; any other number throws.
                     obj.is_test = source.ReadBoolean();
                 } break;
                 case 5: {
@@ -448,8 +445,6 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         return obj;
     }
-    #pragma warning restore CS1591
-    #pragma warning disable CS1591
     /// <summary>
     /// Writes a bare DeviceType as field 1. Unlike the message writers, the header is always
     /// written, even for the member mapped to 0.
@@ -469,7 +464,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                 case Protobuf.Game.DeviceType.Windows: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 case Protobuf.Game.DeviceType.Editor: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
                 // A value that is not one of the five members throws after the header is written.
-                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp0); break;
+                default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp0); break;
             }
         }
     }
@@ -491,8 +486,6 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         return obj;
     }
-    #pragma warning restore CS1591
-    #pragma warning disable CS1591
     /// <summary>
     /// Writes a BugReport; exact type only, with fields in ascending order.
     /// </summary>
@@ -520,7 +513,7 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
                     case Protobuf.Game.BugReport.ReportType.SUPPORT: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     case Protobuf.Game.BugReport.ReportType.ACCOUNTRECOVERY: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     // An undefined ReportType throws after the field 2 header has been written.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)tmp7); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp7); break;
                 }
             }
         }
@@ -622,8 +615,6 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         return obj;
     }
-    #pragma warning restore CS1591
-    #pragma warning disable CS1591
     /// <summary>
     /// Writes a Mission; exact type only. Fields go out as 1 to 5 in order, then unknown data.
     /// </summary>
@@ -767,5 +758,4 @@ public sealed partial class VikingsSerializer : global::ProtoBuf.Meta.TypeModel 
         }
         return obj;
     }
-    #pragma warning restore CS1591
 }
