@@ -20,7 +20,6 @@ public sealed partial class VikingsSerializer : TypeModel {
                     // registers it with the reader before any nested read. Every case repeats this
                     // guard because any field may come first.
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaId = a;
                     // The existing id is passed to the nested Read, which merges new fields into
                     // it instead of replacing it.
                     Protobuf.Dictionary _arenaId = a.id;
@@ -32,21 +31,19 @@ public sealed partial class VikingsSerializer : TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
                     // The field is assigned only when the nested read returned an object, so a
                     // null result never clears an existing id.
-                    if (_arenaId2 != null) arenaId.id = _arenaId2;
+                    if (_arenaId2 != null) a.id = _arenaId2;
                     continue;
                 case 3:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaName = a;
                     // A string field that appears more than once is last-wins: each occurrence
                     // overwrites the previous value.
                     string _arenaName = b.ReadString();
-                    if (_arenaName != null) arenaName.name = _arenaName;
+                    if (_arenaName != null) a.name = _arenaName;
                     continue;
                 case 4:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaVisual = a;
                     string _arenaVisual = b.ReadString();
-                    if (_arenaVisual != null) arenaVisual.visual = _arenaVisual;
+                    if (_arenaVisual != null) a.visual = _arenaVisual;
                     continue;
                 case 6:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
@@ -59,33 +56,29 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num2 = b.FieldNumber;
                     do
                     {
-                        IList<Protobuf.Game.Hero> arrayLength2 = arenaEnemies;
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
                         // Passing null makes the nested Read create a new Hero for every list
                         // entry, rather than merging into an earlier one.
-                        Protobuf.Game.Hero _arenaEnemies = VikingsSerializer.Read((Protobuf.Game.Hero)null, b);
+                        Protobuf.Game.Hero enemy = VikingsSerializer.Read((Protobuf.Game.Hero)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        arrayLength2.Add(_arenaEnemies);
+                        arenaEnemies.Add(enemy);
                     }
                     while (b.TryReadFieldHeader(num2));
                     continue;
                 case 8:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaComicsStart = a;
                     string _arenaComicsStart = b.ReadString();
-                    if (_arenaComicsStart != null) arenaComicsStart.comics_start = _arenaComicsStart;
+                    if (_arenaComicsStart != null) a.comics_start = _arenaComicsStart;
                     continue;
                 case 9:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaComicsFinish = a;
                     string _arenaComicsFinish = b.ReadString();
-                    if (_arenaComicsFinish != null) arenaComicsFinish.comics_finish = _arenaComicsFinish;
+                    if (_arenaComicsFinish != null) a.comics_finish = _arenaComicsFinish;
                     continue;
                 case 10:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaAdminName = a;
                     string _arenaAdminName = b.ReadString();
-                    if (_arenaAdminName != null) arenaAdminName.admin_name = _arenaAdminName;
+                    if (_arenaAdminName != null) a.admin_name = _arenaAdminName;
                     continue;
                 case 11:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
@@ -95,18 +88,16 @@ public sealed partial class VikingsSerializer : TypeModel {
                     continue;
                 case 12:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaDustVisual = a;
                     string _arenaDustVisual = b.ReadString();
-                    if (_arenaDustVisual != null) arenaDustVisual.dust_visual = _arenaDustVisual;
+                    if (_arenaDustVisual != null) a.dust_visual = _arenaDustVisual;
                     continue;
                 case 14:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Arena arenaAward = a;
                     Protobuf.Game.Arena.ArenaAward _arenaAward = a.award;
                     token = ProtoBuf.ProtoReader.StartSubItem(b);
                     Protobuf.Game.Arena.ArenaAward _arenaAward2 = VikingsSerializer.Read(_arenaAward, b);
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    if (_arenaAward2 != null) arenaAward.award = _arenaAward2;
+                    if (_arenaAward2 != null) a.award = _arenaAward2;
                     continue;
                 case 15:
                     if (a == null) { a = new Protobuf.Game.Arena(); ProtoBuf.ProtoReader.NoteObject(a, b); }
@@ -115,11 +106,10 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num3 = b.FieldNumber;
                     do
                     {
-                        IList<Protobuf.Game.Arena.ArenaMode> arrayLength4 = arenaModes;
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Arena.ArenaMode _arenaModes = VikingsSerializer.Read((Protobuf.Game.Arena.ArenaMode)null, b);
+                        Protobuf.Game.Arena.ArenaMode mode = VikingsSerializer.Read((Protobuf.Game.Arena.ArenaMode)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        arrayLength4.Add(_arenaModes);
+                        arenaModes.Add(mode);
                     }
                     while (b.TryReadFieldHeader(num3));
                     continue;
@@ -134,11 +124,10 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num4 = b.FieldNumber;
                     do
                     {
-                        IList<Protobuf.Game.Item> arrayLength6 = arenaForbiddenExtraMoves;
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Item _arenaForbiddenExtraMoves = VikingsSerializer.Read((Protobuf.Game.Item)null, b);
+                        Protobuf.Game.Item extraMove = VikingsSerializer.Read((Protobuf.Game.Item)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        arrayLength6.Add(_arenaForbiddenExtraMoves);
+                        arenaForbiddenExtraMoves.Add(extraMove);
                     }
                     while (b.TryReadFieldHeader(num4));
                     continue;
@@ -241,24 +230,21 @@ public sealed partial class VikingsSerializer : TypeModel {
             {
                 case 1:
                     if (a == null) { a = new Protobuf.Game.Adventure(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Adventure adventureId = a;
                     Protobuf.Dictionary _adventureId = a.id;
                     token = ProtoBuf.ProtoReader.StartSubItem(b);
                     Protobuf.Dictionary _adventureId0 = VikingsSerializer.Read(_adventureId, b);
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    if (_adventureId0 != null) adventureId.id = _adventureId0;
+                    if (_adventureId0 != null) a.id = _adventureId0;
                     continue;
                 case 2:
                     if (a == null) { a = new Protobuf.Game.Adventure(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Adventure adventureAdminName = a;
                     string _adventureAdminName = b.ReadString();
-                    if (_adventureAdminName != null) adventureAdminName.admin_name = _adventureAdminName;
+                    if (_adventureAdminName != null) a.admin_name = _adventureAdminName;
                     continue;
                 case 3:
                     if (a == null) { a = new Protobuf.Game.Adventure(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Adventure adventureName = a;
                     string _adventureName = b.ReadString();
-                    if (_adventureName != null) adventureName.name = _adventureName;
+                    if (_adventureName != null) a.name = _adventureName;
                     continue;
                 case 4:
                     if (a == null) { a = new Protobuf.Game.Adventure(); ProtoBuf.ProtoReader.NoteObject(a, b); }
@@ -267,24 +253,22 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num2 = b.FieldNumber;
                     do
                     {
-                        IList<Protobuf.Game.Arena> arrayLength2 = adventureArenas;
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Arena _adventureArenas = VikingsSerializer.Read((Protobuf.Game.Arena)null, b);
+                        Protobuf.Game.Arena arena = VikingsSerializer.Read((Protobuf.Game.Arena)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        arrayLength2.Add(_adventureArenas);
+                        adventureArenas.Add(arena);
                     }
                     while (b.TryReadFieldHeader(num2));
                     continue;
                 case 5:
                     if (a == null) { a = new Protobuf.Game.Adventure(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Adventure adventureUnlockArena = a;
                     Protobuf.Game.Arena _adventureUnlockArena = a.unlock_arena;
                     token = ProtoBuf.ProtoReader.StartSubItem(b);
                     // The unlock arena is merged into the existing object, which the nested Arena
                     // reader fills field by field.
                     Protobuf.Game.Arena _adventureUnlockArena2 = VikingsSerializer.Read(_adventureUnlockArena, b);
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    if (_adventureUnlockArena2 != null) adventureUnlockArena.unlock_arena = _adventureUnlockArena2;
+                    if (_adventureUnlockArena2 != null) a.unlock_arena = _adventureUnlockArena2;
                     continue;
                 case 6:
                     if (a == null) { a = new Protobuf.Game.Adventure(); ProtoBuf.ProtoReader.NoteObject(a, b); }
@@ -293,11 +277,10 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num3 = b.FieldNumber;
                     do
                     {
-                        IList<Protobuf.Game.Money> arrayLength4 = adventureCost;
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Money _adventureCost = VikingsSerializer.Read((Protobuf.Game.Money)null, b);
+                        Protobuf.Game.Money cost = VikingsSerializer.Read((Protobuf.Game.Money)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        arrayLength4.Add(_adventureCost);
+                        adventureCost.Add(cost);
                     }
                     while (b.TryReadFieldHeader(num3));
                     continue;
@@ -384,16 +367,14 @@ public sealed partial class VikingsSerializer : TypeModel {
             {
                 case 1:
                     if (a == null) { a = new Protobuf.Game.Bank(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Bank bankId = a;
                     Protobuf.Dictionary _bankId = a.id;
                     token = ProtoBuf.ProtoReader.StartSubItem(b);
                     Protobuf.Dictionary _bankId0 = VikingsSerializer.Read(_bankId, b);
                     ProtoBuf.ProtoReader.EndSubItem(token, b);
-                    if (_bankId0 != null) bankId.id = _bankId0;
+                    if (_bankId0 != null) a.id = _bankId0;
                     continue;
                 case 2:
                     if (a == null) { a = new Protobuf.Game.Bank(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Bank bankCurrency = a;
                     int _bankCurrency = b.ReadInt32();
                     switch (_bankCurrency)
                     {
@@ -404,16 +385,16 @@ public sealed partial class VikingsSerializer : TypeModel {
                             b.ThrowEnumException(typeof(Protobuf.Game.Bank.Currency), _bankCurrency);
                             break;
                         case ((int)Protobuf.Game.Bank.Currency.NONE):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.NONE;
+                            a.currency = Protobuf.Game.Bank.Currency.NONE;
                             break;
                         case ((int)Protobuf.Game.Bank.Currency.INGAME):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.INGAME;
+                            a.currency = Protobuf.Game.Bank.Currency.INGAME;
                             break;
                         case ((int)Protobuf.Game.Bank.Currency.REAL):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.REAL;
+                            a.currency = Protobuf.Game.Bank.Currency.REAL;
                             break;
                         case ((int)Protobuf.Game.Bank.Currency.SPECIAL):
-                            bankCurrency.currency = Protobuf.Game.Bank.Currency.SPECIAL;
+                            a.currency = Protobuf.Game.Bank.Currency.SPECIAL;
                             break;
                     }
                     continue;
@@ -424,19 +405,17 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num2 = b.FieldNumber;
                     do
                     {
-                        IList<Protobuf.Game.Bank.BankItem> arrayLength2 = bankItems;
                         token = ProtoBuf.ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Bank.BankItem _bankItems = VikingsSerializer.Read((Protobuf.Game.Bank.BankItem)null, b);
+                        Protobuf.Game.Bank.BankItem bankItem = VikingsSerializer.Read((Protobuf.Game.Bank.BankItem)null, b);
                         ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        arrayLength2.Add(_bankItems);
+                        bankItems.Add(bankItem);
                     }
                     while (b.TryReadFieldHeader(num2));
                     continue;
                 case 4:
                     if (a == null) { a = new Protobuf.Game.Bank(); ProtoBuf.ProtoReader.NoteObject(a, b); }
-                    Protobuf.Game.Bank bankAdminName = a;
                     string _bankAdminName = b.ReadString();
-                    if (_bankAdminName != null) bankAdminName.admin_name = _bankAdminName;
+                    if (_bankAdminName != null) a.admin_name = _bankAdminName;
                     continue;
                 default:
                     if (a == null) { a = new Protobuf.Game.Bank(); ProtoBuf.ProtoReader.NoteObject(a, b); }
@@ -539,15 +518,15 @@ public sealed partial class VikingsSerializer : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed32, b);
             ProtoBuf.ProtoWriter.WriteSingle(effectRadius, b);
         }
-        Protobuf.Game.Effect.Special effectType = a.type;
+        Protobuf.Game.Effect.Special special = a.type;
         // REGULAR is the implied default and is omitted. Any other Special value outside the
         // listed cases throws.
-        if (effectType != Protobuf.Game.Effect.Special.REGULAR) {
+        if (special != Protobuf.Game.Effect.Special.REGULAR) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-            switch (effectType)
+            switch (special)
             {
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, effectType);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, special);
                     break;
                 case Protobuf.Game.Effect.Special.REGULAR:
                     ProtoBuf.ProtoWriter.WriteInt32(((int)Protobuf.Game.Effect.Special.REGULAR), b);
