@@ -10,7 +10,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
     {
         // Holds the last decoded device type for field 26. Declared outside the loop so a repeated
         // field 26 simply overwrites it; the last value on the wire wins.
-        global::Protobuf.Game.DeviceType oneof_device_type = default(global::Protobuf.Game.DeviceType);
+        global::Protobuf.Game.DeviceType deviceType = default(global::Protobuf.Game.DeviceType);
         int num;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Each branch must consume its field's payload completely before continuing, or the next
@@ -403,19 +403,19 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                                                                 switch (__deviceTypeValue)
                                                                 {
                                                                     case 0:
-                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.iOS;
+                                                                        deviceType = global::Protobuf.Game.DeviceType.iOS;
                                                                         break;
                                                                     case 1:
-                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.Android;
+                                                                        deviceType = global::Protobuf.Game.DeviceType.Android;
                                                                         break;
                                                                     case 2:
-                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.macOS;
+                                                                        deviceType = global::Protobuf.Game.DeviceType.macOS;
                                                                         break;
                                                                     case 3:
-                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.Windows;
+                                                                        deviceType = global::Protobuf.Game.DeviceType.Windows;
                                                                         break;
                                                                     case 4:
-                                                                        oneof_device_type = global::Protobuf.Game.DeviceType.Editor;
+                                                                        deviceType = global::Protobuf.Game.DeviceType.Editor;
                                                                         break;
                                                                     default:
                                                                         // Any other number, such as 5 or -1, makes
@@ -427,7 +427,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                                                                 }
                                                                 {
                                                                     var __typed = instance;
-                                                                    global::Protobuf.Game.DeviceType __typedVal = oneof_device_type;
+                                                                    global::Protobuf.Game.DeviceType __typedVal = deviceType;
                                                                     // This is only reached for an accepted value 0 to 4.
                                                                     // A later field 26 overwrites an earlier one.
                                                                     __typed.device_type = __typedVal;
