@@ -4,8 +4,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 	
 	private static Protobuf.Game.Effect Read(Protobuf.Game.Effect instance, ProtoBuf.ProtoReader source) {
 			int num;
-			Protobuf.Game.Effect.EffectType specialization_read_field_event = default(Protobuf.Game.Effect.EffectType);
-			Protobuf.Game.Effect.Special specialization_read_field_type = default(Protobuf.Game.Effect.Special);
+			Protobuf.Game.Effect.EffectType effectEvent = default(Protobuf.Game.Effect.EffectType);
+			Protobuf.Game.Effect.Special special = default(Protobuf.Game.Effect.Special);
 			// ReadFieldHeader returns 0 at the end of the current message or stream, so this loop
 			// reads every field until then. Fields may arrive in any order, and a repeated scalar
 			// field overwrites the earlier value.
@@ -51,25 +51,25 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 						// number, including one from a newer schema, throws instead of being kept
 						// as extension data.
 						if (num1 == 0) {
-							specialization_read_field_event = Protobuf.Game.Effect.EffectType._TURN_BEGIN;
+							effectEvent = Protobuf.Game.Effect.EffectType._TURN_BEGIN;
 						} else {
 							if (num1 == 3) {
-								specialization_read_field_event = Protobuf.Game.Effect.EffectType._PRE_ATTACH;
+								effectEvent = Protobuf.Game.Effect.EffectType._PRE_ATTACH;
 							} else {
 								if (num1 == 2) {
-									specialization_read_field_event = Protobuf.Game.Effect.EffectType._POST_ATTACH;
+									effectEvent = Protobuf.Game.Effect.EffectType._POST_ATTACH;
 								} else {
 									if (num1 == 1) {
-										specialization_read_field_event = Protobuf.Game.Effect.EffectType._PRE_DEFEND;
+										effectEvent = Protobuf.Game.Effect.EffectType._PRE_DEFEND;
 									} else {
 										if (num1 == 4) {
-											specialization_read_field_event = Protobuf.Game.Effect.EffectType._POST_DEFEND;
+											effectEvent = Protobuf.Game.Effect.EffectType._POST_DEFEND;
 										} else {
 											if (num1 == 5) {
-												specialization_read_field_event = Protobuf.Game.Effect.EffectType._DAMAGE_RECEIVED;
+												effectEvent = Protobuf.Game.Effect.EffectType._DAMAGE_RECEIVED;
 											} else {
 												if (num1 == 6) {
-													specialization_read_field_event = Protobuf.Game.Effect.EffectType._TURN_END;
+													effectEvent = Protobuf.Game.Effect.EffectType._TURN_END;
 												} else {
 													// ThrowEnumException throws, so the assignment below
 													// only runs with a matched value.
@@ -81,7 +81,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 								}
 							}
 						}
-						effect1.@event = specialization_read_field_event;
+						effect1.@event = effectEvent;
 						break;
 					}
 					case 6: {
@@ -187,40 +187,40 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 						// ThrowEnumException, so adding a member to Special needs a matching
 						// branch here.
 						if (num2 == 0) {
-							specialization_read_field_type = Protobuf.Game.Effect.Special.REGULAR;
+							special = Protobuf.Game.Effect.Special.REGULAR;
 						} else {
 							if (num2 == 5) {
-								specialization_read_field_type = Protobuf.Game.Effect.Special.METEORITE;
+								special = Protobuf.Game.Effect.Special.METEORITE;
 							} else {
 								if (num2 == 1) {
-									specialization_read_field_type = Protobuf.Game.Effect.Special.HEALING;
+									special = Protobuf.Game.Effect.Special.HEALING;
 								} else {
 									if (num2 == 2) {
-										specialization_read_field_type = Protobuf.Game.Effect.Special.ADRENALINE;
+										special = Protobuf.Game.Effect.Special.ADRENALINE;
 									} else {
 										if (num2 == 3) {
-											specialization_read_field_type = Protobuf.Game.Effect.Special.FREEZE;
+											special = Protobuf.Game.Effect.Special.FREEZE;
 										} else {
 											if (num2 == 4) {
-												specialization_read_field_type = Protobuf.Game.Effect.Special.GOD_SWITCH;
+												special = Protobuf.Game.Effect.Special.GOD_SWITCH;
 											} else {
 												if (num2 == 6) {
-													specialization_read_field_type = Protobuf.Game.Effect.Special.SWAP;
+													special = Protobuf.Game.Effect.Special.SWAP;
 												} else {
 													if (num2 == 7) {
-														specialization_read_field_type = Protobuf.Game.Effect.Special.EXPLODE;
+														special = Protobuf.Game.Effect.Special.EXPLODE;
 													} else {
 														if (num2 == 8) {
-															specialization_read_field_type = Protobuf.Game.Effect.Special.BACKDOOR;
+															special = Protobuf.Game.Effect.Special.BACKDOOR;
 														} else {
 															if (num2 == 9) {
-																specialization_read_field_type = Protobuf.Game.Effect.Special.BLEED;
+																special = Protobuf.Game.Effect.Special.BLEED;
 															} else {
 																if (num2 == 10) {
-																	specialization_read_field_type = Protobuf.Game.Effect.Special.DISARM;
+																	special = Protobuf.Game.Effect.Special.DISARM;
 																} else {
 																	if (num2 == 11) {
-																		specialization_read_field_type = Protobuf.Game.Effect.Special.WALL;
+																		special = Protobuf.Game.Effect.Special.WALL;
 																	} else {
 																		source.ThrowEnumException(typeof(Protobuf.Game.Effect.Special), num2);
 																	}
@@ -235,7 +235,7 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 								}
 							}
 						}
-						effect6.type = specialization_read_field_type;
+						effect6.type = special;
 						break;
 					}
 					case 25: {
@@ -350,7 +350,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 				return instance17;
 			}
 			return instance;
-		}	private static void Write(Protobuf.Game.EquipItem instance, ProtoBuf.ProtoWriter dest) {
+		}
+	private static void Write(Protobuf.Game.EquipItem instance, ProtoBuf.ProtoWriter dest) {
 			// Only the exact type is written. A derived class would lose its extra members, so it
 			// is rejected with an exception instead.
 			if (instance.GetType() != typeof(Protobuf.Game.EquipItem)) {
@@ -368,15 +369,18 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 			string name = instance.name;
 			// Null and empty strings are both skipped, so after a round trip an empty name reads
 			// back as whatever the type's default is, not necessarily "".
-			if (name != null && name != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+			if (name != null && name != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(name, dest);
 			}
 			string description = instance.description;
-			if (description != null && description != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			if (description != null && description != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(description, dest);
 			}
 			string adminName = instance.admin_name;
-			if (adminName != null && adminName != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
+			if (adminName != null && adminName != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(adminName, dest);
 			}
 			List<Protobuf.Game.Item> upgrades = instance.upgrades;
@@ -402,7 +406,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 			// Extension data is written after all known fields, so unknown fields always come last
 			// in the output whatever their field numbers. Readers do not depend on field order.
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
-		}	private static Protobuf.Game.EquipItem Read(Protobuf.Game.EquipItem instance, ProtoBuf.ProtoReader source) {
+		}
+	private static Protobuf.Game.EquipItem Read(Protobuf.Game.EquipItem instance, ProtoBuf.ProtoReader source) {
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0) {
 				ProtoBuf.SubItemToken token;
@@ -506,7 +511,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 				return equipItem10;
 			}
 			return instance;
-		}	private static void Write(Protobuf.Game.Hero instance, ProtoBuf.ProtoWriter dest) {
+		}
+	private static void Write(Protobuf.Game.Hero instance, ProtoBuf.ProtoWriter dest) {
 			// Same exact-type rule as for EquipItem: a subclass of Hero throws here instead of
 			// being written partially.
 			if (instance.GetType() != typeof(Protobuf.Game.Hero)) {
@@ -527,7 +533,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.EndSubItem(subItemToken, dest);
 			}
 			string visual = instance.visual;
-			if (visual != null && visual != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+			if (visual != null && visual != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(visual, dest);
 			}
 			List<Protobuf.Game.Action> actions = instance.actions;
@@ -547,7 +554,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 				}
 			}
 			string str = instance.admin_name;
-			if (str != null && str != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
+			if (str != null && str != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(str, dest);
 			}
 			bool isBoss = instance.is_boss;
@@ -558,11 +566,13 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteBoolean(isBoss, dest);
 			}
 			string name = instance.name;
-			if (name != null && name != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
+			if (name != null && name != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(name, dest);
 			}
 			string description = instance.description;
-			if (description != null && description != "") {				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
+			if (description != null && description != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
 				ProtoBuf.ProtoWriter.WriteString(description, dest);
 			}
 			global::Protobuf.Game.Money cost = instance.cost;
@@ -602,7 +612,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			// Unknown fields captured when the object was read are written back after field 17.
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
-		}	private static Protobuf.Game.Hero Read(Protobuf.Game.Hero instance, ProtoBuf.ProtoReader source) {
+		}
+	private static Protobuf.Game.Hero Read(Protobuf.Game.Hero instance, ProtoBuf.ProtoReader source) {
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0) {
 				ProtoBuf.SubItemToken token;
