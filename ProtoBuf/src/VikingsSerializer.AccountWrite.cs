@@ -218,8 +218,8 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel {
       Write(a.pvp_pool, b);
       ProtoBuf.ProtoWriter.EndSubItem(t, b);
     }
-    // Rating uses a fixed four-byte encoding; only exactly 0 is skipped, so negative zero and NaN
-    // still compare unequal to 0f and are written.
+    // Rating uses a fixed four-byte encoding; 0 and negative zero are skipped, while NaN compares
+    // unequal to 0f and is written.
     if(a.rating != default(System.Single)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Fixed32, b);
       ProtoBuf.ProtoWriter.WriteSingle(a.rating, b);
