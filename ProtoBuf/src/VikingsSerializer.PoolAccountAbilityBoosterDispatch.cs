@@ -9,272 +9,267 @@ public sealed partial class VikingsSerializer : TypeModel
     /// <summary>
     /// Writes a PoolAccount with the field numbers its reader below uses. Defaults are left out.
     /// </summary>
-    static void Write(Protobuf.Game.Account.PvpPool.PoolAccount a, ProtoWriter b)
+    static void Write(Protobuf.Game.Account.PvpPool.PoolAccount instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof(Protobuf.Game.Account.PvpPool.PoolAccount))
-            ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.PvpPool.PoolAccount), a.GetType());
-        Protobuf.Game.Account v1 = a.account;
-        if (v1 != null)
+        if (instance.GetType() != typeof(Protobuf.Game.Account.PvpPool.PoolAccount))
+            ThrowUnexpectedSubtype(typeof(Protobuf.Game.Account.PvpPool.PoolAccount), instance.GetType());
+        Protobuf.Game.Account account = instance.account;
+        if (account != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken v1Token = ProtoWriter.StartSubItem(v1, b);
-            VikingsSerializer.Write(v1, b);
-            ProtoWriter.EndSubItem(v1Token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            SubItemToken accountToken = ProtoWriter.StartSubItem(account, dest);
+            VikingsSerializer.Write(account, dest);
+            ProtoWriter.EndSubItem(accountToken, dest);
         }
-        Protobuf.Game.Money v2 = a.reward;
-        if (v2 != null)
+        Protobuf.Game.Money reward = instance.reward;
+        if (reward != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken v2Token = ProtoWriter.StartSubItem(v2, b);
-            VikingsSerializer.Write(v2, b);
-            ProtoWriter.EndSubItem(v2Token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            SubItemToken rewardToken = ProtoWriter.StartSubItem(reward, dest);
+            VikingsSerializer.Write(reward, dest);
+            ProtoWriter.EndSubItem(rewardToken, dest);
         }
-        Protobuf.Game.Account.PvpPool.PoolType v3 = a.pool_type;
-        if (v3 != default(Protobuf.Game.Account.PvpPool.PoolType))
+        Protobuf.Game.Account.PvpPool.PoolType poolType = instance.pool_type;
+        if (poolType != default(Protobuf.Game.Account.PvpPool.PoolType))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            switch (v3)
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            switch (poolType)
             {
                 case (Protobuf.Game.Account.PvpPool.PoolType)1:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
 
                 case (Protobuf.Game.Account.PvpPool.PoolType)2:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
 
                 case (Protobuf.Game.Account.PvpPool.PoolType)3:
-                    ProtoWriter.WriteInt32(3, b);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
 
                 default:
-                    ProtoWriter.ThrowEnumException(b, v3);
+                    ProtoWriter.ThrowEnumException(dest, poolType);
                     break;
             }
         }
-        bool v4 = a.in_battle;
-        if (v4 != default(bool))
+        bool inBattle = instance.in_battle;
+        if (inBattle != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(v4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(inBattle, dest);
         }
-        bool v5 = a.is_victory;
-        if (v5 != default(bool))
+        bool isVictory = instance.is_victory;
+        if (isVictory != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(v5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(isVictory, dest);
         }
-        int v6 = a.rating_diff;
+        int ratingDiff = instance.rating_diff;
         // The SignedVariant header makes WriteInt32 zigzag the value, as the reader expects.
-        if (v6 != default(int))
+        if (ratingDiff != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, b);
-            ProtoWriter.WriteInt32(v6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(ratingDiff, dest);
         }
-        uint v7 = a.hp_left;
-        if (v7 != default(uint))
+        uint hpLeft = instance.hp_left;
+        if (hpLeft != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteUInt32(v7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            ProtoWriter.WriteUInt32(hpLeft, dest);
         }
-        int v8 = a.loose_rating_diff;
-        if (v8 != default(int))
+        int looseRatingDiff = instance.loose_rating_diff;
+        if (looseRatingDiff != default(int))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, b);
-            ProtoWriter.WriteInt32(v8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, dest);
+            ProtoWriter.WriteInt32(looseRatingDiff, dest);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
-    /// Merges into a when it is given, and creates the object lazily on the first field otherwise.
-    /// Field numbers: 1 account, 2 reward, 3 pool_type, 4 in_battle, 5 is_victory, 6 rating_diff, 7
-    /// hp_left, 8 loose_rating_diff.
+    /// Merges into instance when it is given, and creates the object lazily on the first field
+    /// otherwise. Field numbers: 1 account, 2 reward, 3 pool_type, 4 in_battle, 5 is_victory, 6
+    /// rating_diff, 7 hp_left, 8 loose_rating_diff.
     /// </summary>
-    static Protobuf.Game.Account.PvpPool.PoolAccount Read(Protobuf.Game.Account.PvpPool.PoolAccount a, ProtoReader b)
+    static Protobuf.Game.Account.PvpPool.PoolAccount Read(Protobuf.Game.Account.PvpPool.PoolAccount instance, ProtoReader source)
     {
         // Declared outside the loop and reused if field 3 repeats, and the last value read wins.
         // It reaches pool_type only after the switch accepts the number.
-        Protobuf.Game.Account.PvpPool.PoolType v3 = default(Protobuf.Game.Account.PvpPool.PoolType);
-        int f;
+        Protobuf.Game.Account.PvpPool.PoolType poolType = default(Protobuf.Game.Account.PvpPool.PoolType);
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         // Fields may arrive in any order.
-        while ((f = b.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (f)
+            switch (field)
             {
                 case 1:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
                             // The new instance is registered with the reader right after it is
                             // created and before any nested message is read, so the reader's
                             // object tracking sees the parent before its children. Every branch
                             // that creates the object repeats this pair.
-                            ProtoReader.NoteObject(a, b);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // The current account is passed down, so a repeated field 1 merges into
                         // the same Account instead of replacing it. The property is only assigned
                         // when the nested read returns an object.
-                        Protobuf.Game.Account.PvpPool.PoolAccount v2 = a;
-                        Protobuf.Game.Account v4 = a.account;
+                        Protobuf.Game.Account account = instance.account;
                         // StartSubItem limits the reader to the length prefix of the nested
                         // message, and EndSubItem must be called with the same token once the
                         // nested read is done. Skipping or reordering them leaves the outer loop
                         // reading from the wrong position.
-                        SubItemToken v5 = ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Account v6 = VikingsSerializer.Read(v4, b);
-                        ProtoReader.EndSubItem(v5, b);
-                        if (v6 != null)
-                            v2.account = v6;
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        Protobuf.Game.Account newAccount = VikingsSerializer.Read(account, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (newAccount != null)
+                            instance.account = newAccount;
                         continue;
                     }
                     
                 case 2:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        Protobuf.Game.Account.PvpPool.PoolAccount v7 = a;
-                        Protobuf.Game.Money v9 = a.reward;
-                        SubItemToken v10 = ProtoReader.StartSubItem(b);
-                        Protobuf.Game.Money v11 = VikingsSerializer.Read(v9, b);
-                        ProtoReader.EndSubItem(v10, b);
-                        if (v11 != null)
-                            v7.reward = v11;
+                        Protobuf.Game.Money reward = instance.reward;
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        Protobuf.Game.Money newReward = VikingsSerializer.Read(reward, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (newReward != null)
+                            instance.reward = newReward;
                         continue;
                     }
                     
                 case 3:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // The PoolAccount reader checks the same range as the standalone PoolType
                         // reader, so both must change together when PoolType gains a member.
-                        Protobuf.Game.Account.PvpPool.PoolAccount v12 = a;
-                        int v13 = b.ReadInt32();
-                        switch (v13)
+                        int number = source.ReadInt32();
+                        switch (number)
                         {
                             case 0:
-                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)0;
+                                poolType = (Protobuf.Game.Account.PvpPool.PoolType)0;
                                 break;
                                 
                             case 1:
-                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)1;
+                                poolType = (Protobuf.Game.Account.PvpPool.PoolType)1;
                                 break;
                                 
                             case 2:
-                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)2;
+                                poolType = (Protobuf.Game.Account.PvpPool.PoolType)2;
                                 break;
                                 
                             case 3:
-                                v3 = (Protobuf.Game.Account.PvpPool.PoolType)3;
+                                poolType = (Protobuf.Game.Account.PvpPool.PoolType)3;
                                 break;
                                 
                             default:
                                 // Only 0 to 3 are accepted. Any other number, including a negative
                                 // one, goes to the reader's enum error instead of being stored.
-                                b.ThrowEnumException(typeof(Protobuf.Game.Account.PvpPool.PoolType), v13);
+                                source.ThrowEnumException(typeof(Protobuf.Game.Account.PvpPool.PoolType), number);
                                 break;
                         }
-                        v12.pool_type = v3;
+                        instance.pool_type = poolType;
                         continue;
                     }
                     
                 case 4:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        a.in_battle = b.ReadBoolean();
+                        instance.in_battle = source.ReadBoolean();
                         continue;
                     }
                     
                 case 5:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        a.is_victory = b.ReadBoolean();
+                        instance.is_victory = source.ReadBoolean();
                         continue;
                     }
                     
                 case 6:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        Protobuf.Game.Account.PvpPool.PoolAccount v14 = a;
                         // The wire carries rating_diff as a zigzag varint, so the hint must come
                         // before ReadInt32 or the raw number is taken as is. For example, -1 is
                         // sent as 1 and 1 as 2, so without the hint a loss of 1 would read back as
                         // a gain of 1.
-                        b.Hint(WireType.SignedVariant);
-                        v14.rating_diff = b.ReadInt32();
+                        source.Hint(WireType.SignedVariant);
+                        instance.rating_diff = source.ReadInt32();
                         continue;
                     }
                     
                 case 7:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Unsigned varint, so hp_left cannot hold a negative value on the wire.
-                        a.hp_left = b.ReadUInt32();
+                        instance.hp_left = source.ReadUInt32();
                         continue;
                     }
                     
                 case 8:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        Protobuf.Game.Account.PvpPool.PoolAccount v15 = a;
                         // Same zigzag hint as rating_diff. Whatever writes field 8 must also use
                         // the signed varint encoding, or every value comes back changed: -2 is
                         // sent as 3.
-                        b.Hint(WireType.SignedVariant);
-                        v15.loose_rating_diff = b.ReadInt32();
+                        source.Hint(WireType.SignedVariant);
+                        instance.loose_rating_diff = source.ReadInt32();
                         continue;
                     }
                     
                 // Unknown field numbers are kept rather than dropped, so a message from a newer
                 // schema survives a read and write round trip.
                 default:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
 
         // A message with no fields still yields a non-null instance, so callers never receive null
         // from this method.
-        if (a == null)
+        if (instance == null)
         {
-            a = new Protobuf.Game.Account.PvpPool.PoolAccount();
-            ProtoReader.NoteObject(a, b);
+            instance = new Protobuf.Game.Account.PvpPool.PoolAccount();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
     
     /// <summary>
@@ -282,432 +277,431 @@ public sealed partial class VikingsSerializer : TypeModel
     /// Only 0 to 27 can be written. A new ModeTypes member needs a case here and in the matching
     /// Read, or it throws on one side.
     /// </summary>
-    static void Write(Protobuf.Game.Arena.ModeTypes a, ProtoWriter b)
+    static void Write(Protobuf.Game.Arena.ModeTypes value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A number stored in the enum that has no case here reaches the default branch.
-        switch (a)
+        switch (value)
         {
             case Protobuf.Game.Arena.ModeTypes.KILL_ALL:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE:
-                ProtoWriter.WriteInt32(4, b);
+                ProtoWriter.WriteInt32(4, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_PAIN:
-                ProtoWriter.WriteInt32(5, b);
+                ProtoWriter.WriteInt32(5, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER:
-                ProtoWriter.WriteInt32(6, b);
+                ProtoWriter.WriteInt32(6, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET:
-                ProtoWriter.WriteInt32(7, b);
+                ProtoWriter.WriteInt32(7, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.TURNS:
-                ProtoWriter.WriteInt32(8, b);
+                ProtoWriter.WriteInt32(8, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH:
-                ProtoWriter.WriteInt32(9, b);
+                ProtoWriter.WriteInt32(9, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.VIKINGS:
-                ProtoWriter.WriteInt32(10, b);
+                ProtoWriter.WriteInt32(10, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_0:
-                ProtoWriter.WriteInt32(11, b);
+                ProtoWriter.WriteInt32(11, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.BREAK_ALL:
-                ProtoWriter.WriteInt32(12, b);
+                ProtoWriter.WriteInt32(12, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SAVE_ALL:
-                ProtoWriter.WriteInt32(13, b);
+                ProtoWriter.WriteInt32(13, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM:
-                ProtoWriter.WriteInt32(14, b);
+                ProtoWriter.WriteInt32(14, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM:
-                ProtoWriter.WriteInt32(15, b);
+                ProtoWriter.WriteInt32(15, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.SURVIVE:
-                ProtoWriter.WriteInt32(16, b);
+                ProtoWriter.WriteInt32(16, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_1:
-                ProtoWriter.WriteInt32(17, b);
+                ProtoWriter.WriteInt32(17, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_2:
-                ProtoWriter.WriteInt32(18, b);
+                ProtoWriter.WriteInt32(18, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes._deprecated_3:
-                ProtoWriter.WriteInt32(19, b);
+                ProtoWriter.WriteInt32(19, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE:
-                ProtoWriter.WriteInt32(20, b);
+                ProtoWriter.WriteInt32(20, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING:
-                ProtoWriter.WriteInt32(21, b);
+                ProtoWriter.WriteInt32(21, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE:
-                ProtoWriter.WriteInt32(22, b);
+                ProtoWriter.WriteInt32(22, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE:
-                ProtoWriter.WriteInt32(23, b);
+                ProtoWriter.WriteInt32(23, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE:
-                ProtoWriter.WriteInt32(24, b);
+                ProtoWriter.WriteInt32(24, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY:
-                ProtoWriter.WriteInt32(25, b);
+                ProtoWriter.WriteInt32(25, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.EARN_COINS:
-                ProtoWriter.WriteInt32(26, b);
+                ProtoWriter.WriteInt32(26, dest);
                 break;
                 
             case Protobuf.Game.Arena.ModeTypes.EARN_SCORE:
-                ProtoWriter.WriteInt32(27, b);
+                ProtoWriter.WriteInt32(27, dest);
                 break;
                 
             default:
-                ProtoWriter.ThrowEnumException(b, a);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
     
     /// <summary>
-    /// a is ignored. The value comes only from the stream, and the field header has already been
-    /// consumed by the caller.
+    /// value is ignored. The result comes only from the stream, and the field header has already
+    /// been consumed by the caller.
     /// </summary>
-    static Protobuf.Game.Arena.ModeTypes Read(Protobuf.Game.Arena.ModeTypes a, ProtoReader b)
+    static Protobuf.Game.Arena.ModeTypes Read(Protobuf.Game.Arena.ModeTypes value, ProtoReader source)
     {
-        Protobuf.Game.Arena.ModeTypes v1 = default(Protobuf.Game.Arena.ModeTypes);
+        Protobuf.Game.Arena.ModeTypes result = default(Protobuf.Game.Arena.ModeTypes);
         // Read as a plain varint with no zigzag, which matches the Write above. Numbers outside 0
         // to 27 raise the reader's enum error.
-        int v2 = b.ReadInt32();
-        switch (v2)
+        int number = source.ReadInt32();
+        switch (number)
         {
             case 0:
-                v1 = Protobuf.Game.Arena.ModeTypes.KILL_ALL;
+                result = Protobuf.Game.Arena.ModeTypes.KILL_ALL;
                 break;
                 
             case 1:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP;
                 break;
                 
             case 2:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP;
                 break;
                 
             case 3:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL;
                 break;
                 
             case 4:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE;
                 break;
                 
             case 5:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_PAIN;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_PAIN;
                 break;
                 
             case 6:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER;
                 break;
                 
             case 7:
-                v1 = Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET;
+                result = Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET;
                 break;
                 
             case 8:
-                v1 = Protobuf.Game.Arena.ModeTypes.TURNS;
+                result = Protobuf.Game.Arena.ModeTypes.TURNS;
                 break;
                 
             case 9:
-                v1 = Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH;
+                result = Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH;
                 break;
                 
             case 10:
-                v1 = Protobuf.Game.Arena.ModeTypes.VIKINGS;
+                result = Protobuf.Game.Arena.ModeTypes.VIKINGS;
                 break;
                 
             case 11:
-                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_0;
+                result = Protobuf.Game.Arena.ModeTypes._deprecated_0;
                 break;
                 
             case 12:
-                v1 = Protobuf.Game.Arena.ModeTypes.BREAK_ALL;
+                result = Protobuf.Game.Arena.ModeTypes.BREAK_ALL;
                 break;
                 
             case 13:
-                v1 = Protobuf.Game.Arena.ModeTypes.SAVE_ALL;
+                result = Protobuf.Game.Arena.ModeTypes.SAVE_ALL;
                 break;
                 
             case 14:
-                v1 = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM;
+                result = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM;
                 break;
                 
             case 15:
-                v1 = Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM;
+                result = Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM;
                 break;
                 
             case 16:
-                v1 = Protobuf.Game.Arena.ModeTypes.SURVIVE;
+                result = Protobuf.Game.Arena.ModeTypes.SURVIVE;
                 break;
                 
             case 17:
-                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_1;
+                result = Protobuf.Game.Arena.ModeTypes._deprecated_1;
                 break;
                 
             case 18:
-                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_2;
+                result = Protobuf.Game.Arena.ModeTypes._deprecated_2;
                 break;
                 
             case 19:
-                v1 = Protobuf.Game.Arena.ModeTypes._deprecated_3;
+                result = Protobuf.Game.Arena.ModeTypes._deprecated_3;
                 break;
                 
             case 20:
-                v1 = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE;
+                result = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE;
                 break;
                 
             case 21:
-                v1 = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING;
+                result = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING;
                 break;
                 
             case 22:
-                v1 = Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE;
+                result = Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE;
                 break;
                 
             case 23:
-                v1 = Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE;
+                result = Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE;
                 break;
                 
             case 24:
-                v1 = Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE;
+                result = Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE;
                 break;
                 
             case 25:
-                v1 = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY;
+                result = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY;
                 break;
                 
             case 26:
-                v1 = Protobuf.Game.Arena.ModeTypes.EARN_COINS;
+                result = Protobuf.Game.Arena.ModeTypes.EARN_COINS;
                 break;
                 
             case 27:
-                v1 = Protobuf.Game.Arena.ModeTypes.EARN_SCORE;
+                result = Protobuf.Game.Arena.ModeTypes.EARN_SCORE;
                 break;
                 
             default:
-                b.ThrowEnumException(typeof(Protobuf.Game.Arena.ModeTypes), v2);
+                source.ThrowEnumException(typeof(Protobuf.Game.Arena.ModeTypes), number);
                 break;
         }
-        return v1;
+        return result;
     }
     
-    static void Write(Protobuf.Game.Booster.AbilityBooster a, ProtoWriter b)
+    static void Write(Protobuf.Game.Booster.AbilityBooster instance, ProtoWriter dest)
     {
-        // Only the exact type can be written, because no subtypes are mapped for AbilityBooster. a
-        // must be non-null, since GetType is called on it before anything else.
-        if (a.GetType() != typeof(Protobuf.Game.Booster.AbilityBooster))
-            ThrowUnexpectedSubtype(typeof(Protobuf.Game.Booster.AbilityBooster), a.GetType());
-        Protobuf.Game.Ability v1 = a.ability;
-        if (v1 != null)
+        // Only the exact type can be written, because no subtypes are mapped for AbilityBooster.
+        // instance must be non-null, since GetType is called on it before anything else.
+        if (instance.GetType() != typeof(Protobuf.Game.Booster.AbilityBooster))
+            ThrowUnexpectedSubtype(typeof(Protobuf.Game.Booster.AbilityBooster), instance.GetType());
+        Protobuf.Game.Ability ability = instance.ability;
+        if (ability != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // WireType.String marks the field as length-delimited. The sub-item token must be
             // closed by EndSubItem after the nested Write so the length prefix is filled in.
-            SubItemToken v2 = ProtoWriter.StartSubItem(v1, b);
-            VikingsSerializer.Write(v1, b);
-            ProtoWriter.EndSubItem(v2, b);
+            SubItemToken token = ProtoWriter.StartSubItem(ability, dest);
+            VikingsSerializer.Write(ability, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
-        int v3 = a.grade;
+        int grade = instance.grade;
         // Zero values are not written at all. On read, an absent grade or weight leaves whatever
         // the new instance already holds, so a nonzero default in the type would turn a written 0
         // into that default.
-        if (v3 != default(int))
+        if (grade != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(v3, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(grade, dest);
         }
-        int v4 = a.weight;
-        if (v4 != default(int))
+        int weight = instance.weight;
+        if (weight != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(v4, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(weight, dest);
         }
         // Fields kept from an earlier read are appended after the known ones, so unknown data
         // passes through unchanged.
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
     
     /// <summary>
     /// Field numbers must match Write: 1 ability, 2 grade, 3 weight. Unknown fields go to extension
     /// data.
     /// </summary>
-    static Protobuf.Game.Booster.AbilityBooster Read(Protobuf.Game.Booster.AbilityBooster a, ProtoReader b)
+    static Protobuf.Game.Booster.AbilityBooster Read(Protobuf.Game.Booster.AbilityBooster instance, ProtoReader source)
     {
-        int f;
-        while ((f = b.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (f)
+            switch (field)
             {
                 case 1:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Booster.AbilityBooster();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Booster.AbilityBooster();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        Protobuf.Game.Booster.AbilityBooster v2 = a;
-                        Protobuf.Game.Ability v4 = a.ability;
-                        SubItemToken v5 = ProtoReader.StartSubItem(b);
+                        Protobuf.Game.Ability ability = instance.ability;
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         // The existing ability is passed in, so a repeated field 1 merges into it
                         // rather than replacing it.
-                        Protobuf.Game.Ability v6 = VikingsSerializer.Read(v4, b);
-                        ProtoReader.EndSubItem(v5, b);
-                        if (v6 != null)
-                            v2.ability = v6;
+                        Protobuf.Game.Ability newAbility = VikingsSerializer.Read(ability, source);
+                        ProtoReader.EndSubItem(token, source);
+                        if (newAbility != null)
+                            instance.ability = newAbility;
                         continue;
                     }
                     
                 case 2:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Booster.AbilityBooster();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Booster.AbilityBooster();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Plain varint with no zigzag hint, matching Write. A negative grade is
                         // therefore sign-extended and takes ten bytes on the wire.
-                        a.grade = b.ReadInt32();
+                        instance.grade = source.ReadInt32();
                         continue;
                     }
                     
                 case 3:
                     {
-                        if (a == null)
+                        if (instance == null)
                         {
-                            a = new Protobuf.Game.Booster.AbilityBooster();
-                            ProtoReader.NoteObject(a, b);
+                            instance = new Protobuf.Game.Booster.AbilityBooster();
+                            ProtoReader.NoteObject(instance, source);
                         }
-                        a.weight = b.ReadInt32();
+                        instance.weight = source.ReadInt32();
                         continue;
                     }
                     
                 default:
-                    if (a == null)
+                    if (instance == null)
                     {
-                        a = new Protobuf.Game.Booster.AbilityBooster();
-                        ProtoReader.NoteObject(a, b);
+                        instance = new Protobuf.Game.Booster.AbilityBooster();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(instance);
                     continue;
             }
         }
 
-        if (a == null)
+        if (instance == null)
         {
-            a = new Protobuf.Game.Booster.AbilityBooster();
-            ProtoReader.NoteObject(a, b);
+            instance = new Protobuf.Game.Booster.AbilityBooster();
+            ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
     
     /// <summary>
     /// Same layout as ModeTypes: field 1, varint, accepting only 0 to 3. Keep the cases in step
     /// with the PoolType reader here and with the inline switch in the PoolAccount reader.
     /// </summary>
-    static void Write(Protobuf.Game.Account.PvpPool.PoolType a, ProtoWriter b)
+    static void Write(Protobuf.Game.Account.PvpPool.PoolType value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        switch (value)
         {
             case (Protobuf.Game.Account.PvpPool.PoolType)0:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
                 
             case (Protobuf.Game.Account.PvpPool.PoolType)1:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
                 
             case (Protobuf.Game.Account.PvpPool.PoolType)2:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
                 
             case (Protobuf.Game.Account.PvpPool.PoolType)3:
-                ProtoWriter.WriteInt32(3, b);
+                ProtoWriter.WriteInt32(3, dest);
                 break;
                 
             default:
-                ProtoWriter.ThrowEnumException(b, a);
+                ProtoWriter.ThrowEnumException(dest, value);
                 break;
         }
     }
     
     /// <summary>
-    /// a is ignored. Numbers outside 0 to 3 raise the reader's enum error instead of returning the
-    /// default.
+    /// value is ignored. Numbers outside 0 to 3 raise the reader's enum error instead of returning
+    /// the default.
     /// </summary>
-    static Protobuf.Game.Account.PvpPool.PoolType Read(Protobuf.Game.Account.PvpPool.PoolType a, ProtoReader b)
+    static Protobuf.Game.Account.PvpPool.PoolType Read(Protobuf.Game.Account.PvpPool.PoolType value, ProtoReader source)
     {
-        Protobuf.Game.Account.PvpPool.PoolType v1 = default(Protobuf.Game.Account.PvpPool.PoolType);
-        int v2 = b.ReadInt32();
-        switch (v2)
+        Protobuf.Game.Account.PvpPool.PoolType result = default(Protobuf.Game.Account.PvpPool.PoolType);
+        int number = source.ReadInt32();
+        switch (number)
         {
             case 0:
-                v1 = (Protobuf.Game.Account.PvpPool.PoolType)0;
+                result = (Protobuf.Game.Account.PvpPool.PoolType)0;
                 break;
                 
             case 1:
-                v1 = (Protobuf.Game.Account.PvpPool.PoolType)1;
+                result = (Protobuf.Game.Account.PvpPool.PoolType)1;
                 break;
                 
             case 2:
-                v1 = (Protobuf.Game.Account.PvpPool.PoolType)2;
+                result = (Protobuf.Game.Account.PvpPool.PoolType)2;
                 break;
                 
             case 3:
-                v1 = (Protobuf.Game.Account.PvpPool.PoolType)3;
+                result = (Protobuf.Game.Account.PvpPool.PoolType)3;
                 break;
                 
             default:
-                b.ThrowEnumException(typeof(Protobuf.Game.Account.PvpPool.PoolType), v2);
+                source.ThrowEnumException(typeof(Protobuf.Game.Account.PvpPool.PoolType), number);
                 break;
         }
-        return v1;
+        return result;
     }
     
     /// <summary>
