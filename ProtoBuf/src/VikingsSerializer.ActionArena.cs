@@ -349,31 +349,29 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 }
 
                 Protobuf.Game.Action action = val;
-                // The field variable is reused for the enum number; the loop condition reassigns
-                // it from the next header, so this does not disturb the loop.
-                field = reader.ReadInt32();
+                int targetNumber = reader.ReadInt32();
                 Protobuf.Game.Action.ActionTarget primary_target;
-                if (field == 0)
+                if (targetNumber == 0)
                 {
                     primary_target = Protobuf.Game.Action.ActionTarget.NONE_0;
                 }
-                else if (field == 5)
+                else if (targetNumber == 5)
                 {
                     primary_target = Protobuf.Game.Action.ActionTarget.SELF;
                 }
-                else if (field == 1)
+                else if (targetNumber == 1)
                 {
                     primary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ALLY;
                 }
-                else if (field == 2)
+                else if (targetNumber == 2)
                 {
                     primary_target = Protobuf.Game.Action.ActionTarget.ALLY_TEAM;
                 }
-                else if (field == 3)
+                else if (targetNumber == 3)
                 {
                     primary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY;
                 }
-                else if (field == 4)
+                else if (targetNumber == 4)
                 {
                     primary_target = Protobuf.Game.Action.ActionTarget.ENEMY_TEAM;
                 }
@@ -381,9 +379,9 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // Unknown target numbers throw here, so data written by a model with more
                     // targets cannot be read by this one.
-                    if (field != 6)
+                    if (targetNumber != 6)
                     {
-                        reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), field);
+                        reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), targetNumber);
                     }
 
                     primary_target = Protobuf.Game.Action.ActionTarget.COLLIDER;
@@ -401,90 +399,90 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 }
 
                 Protobuf.Game.Action action = val;
-                field = reader.ReadInt32();
+                int triggerNumber = reader.ReadInt32();
                 Protobuf.Game.Action.ActionTrigger trigger;
-                if (field == 0)
+                if (triggerNumber == 0)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.NONE_1;
                 }
-                else if (field == 12)
+                else if (triggerNumber == 12)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.START;
                 }
-                else if (field == 1)
+                else if (triggerNumber == 1)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.ALLY_TURN;
                 }
-                else if (field == 2)
+                else if (triggerNumber == 2)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.ENEMY_TURN;
                 }
-                else if (field == 7)
+                else if (triggerNumber == 7)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.SELF_TURN;
                 }
-                else if (field == 4)
+                else if (triggerNumber == 4)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.ENEMY_TOUCH;
                 }
-                else if (field == 5)
+                else if (triggerNumber == 5)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.ALLY_HIT;
                 }
-                else if (field == 6)
+                else if (triggerNumber == 6)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.ALLY_TOUCH;
                 }
-                else if (field == 13)
+                else if (triggerNumber == 13)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ANY;
                 }
-                else if (field == 8)
+                else if (triggerNumber == 8)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ALLY;
                 }
-                else if (field == 18)
+                else if (triggerNumber == 18)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.OBSTACLE_TOUCH_ENEMY;
                 }
-                else if (field == 10)
+                else if (triggerNumber == 10)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.USER;
                 }
-                else if (field == 11)
+                else if (triggerNumber == 11)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.COMBO;
                 }
-                else if (field == 14)
+                else if (triggerNumber == 14)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.KILL_ENEMY;
                 }
-                else if (field == 3)
+                else if (triggerNumber == 3)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.DEAL_DAMAGE;
                 }
-                else if (field == 16)
+                else if (triggerNumber == 16)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.GET_DAMAGE;
                 }
-                else if (field == 9)
+                else if (triggerNumber == 9)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.DEATH_SELF;
                 }
-                else if (field == 15)
+                else if (triggerNumber == 15)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.DEATH_ALLY;
                 }
-                else if (field == 17)
+                else if (triggerNumber == 17)
                 {
                     trigger = Protobuf.Game.Action.ActionTrigger.DEATH_ENEMY;
                 }
                 else
                 {
                     // Trigger numbers outside 0 to 19 fail the read in the same way.
-                    if (field != 19)
+                    if (triggerNumber != 19)
                     {
-                        reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTrigger), field);
+                        reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTrigger), triggerNumber);
                     }
 
                     trigger = Protobuf.Game.Action.ActionTrigger.DEATH_ANY;
@@ -569,37 +567,37 @@ public sealed partial class VikingsSerializer : ProtoBuf.Meta.TypeModel
                 }
 
                 Protobuf.Game.Action action = val;
-                field = reader.ReadInt32();
+                int targetNumber = reader.ReadInt32();
                 Protobuf.Game.Action.ActionTarget secondary_target;
-                if (field == 0)
+                if (targetNumber == 0)
                 {
                     secondary_target = Protobuf.Game.Action.ActionTarget.NONE_0;
                 }
-                else if (field == 5)
+                else if (targetNumber == 5)
                 {
                     secondary_target = Protobuf.Game.Action.ActionTarget.SELF;
                 }
-                else if (field == 1)
+                else if (targetNumber == 1)
                 {
                     secondary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ALLY;
                 }
-                else if (field == 2)
+                else if (targetNumber == 2)
                 {
                     secondary_target = Protobuf.Game.Action.ActionTarget.ALLY_TEAM;
                 }
-                else if (field == 3)
+                else if (targetNumber == 3)
                 {
                     secondary_target = Protobuf.Game.Action.ActionTarget.RANDOM_ENEMY;
                 }
-                else if (field == 4)
+                else if (targetNumber == 4)
                 {
                     secondary_target = Protobuf.Game.Action.ActionTarget.ENEMY_TEAM;
                 }
                 else
                 {
-                    if (field != 6)
+                    if (targetNumber != 6)
                     {
-                        reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), field);
+                        reader.ThrowEnumException(typeof(Protobuf.Game.Action.ActionTarget), targetNumber);
                     }
 
                     secondary_target = Protobuf.Game.Action.ActionTarget.COLLIDER;
