@@ -8,7 +8,7 @@ public sealed partial class VikingsSerializer : TypeModel {
     {
         // Only the wire values 0 to 27 are accepted below. Any other value, such as 28, makes
         // ThrowEnumException fail the read instead of storing an undefined ModeTypes.
-        Protobuf.Game.Arena.ModeTypes token = default(Protobuf.Game.Arena.ModeTypes);
+        Protobuf.Game.Arena.ModeTypes modeType = default(Protobuf.Game.Arena.ModeTypes);
         int num;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
         // sub-item, and that ends the loop.
@@ -38,98 +38,98 @@ public sealed partial class VikingsSerializer : TypeModel {
                         instance = newInstance0;
                     }
                     Protobuf.Game.Arena.ArenaMode arenaMode = instance;
-                    int token0 = reader.ReadInt32();
-                    switch(token0)
+                    int number = reader.ReadInt32();
+                    switch(number)
                     {
                         case 0:
-                            token = Protobuf.Game.Arena.ModeTypes.KILL_ALL;
+                            modeType = Protobuf.Game.Arena.ModeTypes.KILL_ALL;
                             break;
                         case 1:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_BUMP;
                             break;
                         case 2:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_TRIPLE_BUMP;
                             break;
                         case 3:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_DOUBLE_KILL;
                             break;
                         case 4:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_RAMPAGE;
                             break;
                         case 5:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_PAIN;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_PAIN;
                             break;
                         case 6:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_JACKHAMMER;
                             break;
                         case 7:
-                            token = Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET;
+                            modeType = Protobuf.Game.Arena.ModeTypes.COMBO_RICOCHET;
                             break;
                         case 8:
-                            token = Protobuf.Game.Arena.ModeTypes.TURNS;
+                            modeType = Protobuf.Game.Arena.ModeTypes.TURNS;
                             break;
                         case 9:
-                            token = Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH;
+                            modeType = Protobuf.Game.Arena.ModeTypes.SUDDEN_DEATH;
                             break;
                         case 10:
-                            token = Protobuf.Game.Arena.ModeTypes.VIKINGS;
+                            modeType = Protobuf.Game.Arena.ModeTypes.VIKINGS;
                             break;
                         case 11:
-                            token = Protobuf.Game.Arena.ModeTypes._deprecated_0;
+                            modeType = Protobuf.Game.Arena.ModeTypes._deprecated_0;
                             break;
                         case 12:
-                            token = Protobuf.Game.Arena.ModeTypes.BREAK_ALL;
+                            modeType = Protobuf.Game.Arena.ModeTypes.BREAK_ALL;
                             break;
                         case 13:
-                            token = Protobuf.Game.Arena.ModeTypes.SAVE_ALL;
+                            modeType = Protobuf.Game.Arena.ModeTypes.SAVE_ALL;
                             break;
                         case 14:
-                            token = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM;
+                            modeType = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM;
                             break;
                         case 15:
-                            token = Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM;
+                            modeType = Protobuf.Game.Arena.ModeTypes.SAVE_CUSTOM;
                             break;
                         case 16:
-                            token = Protobuf.Game.Arena.ModeTypes.SURVIVE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.SURVIVE;
                             break;
                         case 17:
-                            token = Protobuf.Game.Arena.ModeTypes._deprecated_1;
+                            modeType = Protobuf.Game.Arena.ModeTypes._deprecated_1;
                             break;
                         case 18:
-                            token = Protobuf.Game.Arena.ModeTypes._deprecated_2;
+                            modeType = Protobuf.Game.Arena.ModeTypes._deprecated_2;
                             break;
                         case 19:
-                            token = Protobuf.Game.Arena.ModeTypes._deprecated_3;
+                            modeType = Protobuf.Game.Arena.ModeTypes._deprecated_3;
                             break;
                         case 20:
-                            token = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE;
                             break;
                         case 21:
-                            token = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING;
+                            modeType = Protobuf.Game.Arena.ModeTypes.DEAL_DAMAGE_BY_VIKING;
                             break;
                         case 22:
-                            token = Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.AVOID_ENEMY_DAMAGE;
                             break;
                         case 23:
-                            token = Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.AVOID_OBSTACLE_DAMAGE;
                             break;
                         case 24:
-                            token = Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.AVOID_ALL_OBSTACLE_DAMAGE;
                             break;
                         case 25:
-                            token = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY;
+                            modeType = Protobuf.Game.Arena.ModeTypes.BREAK_CUSTOM_BY_ALLY;
                             break;
                         case 26:
-                            token = Protobuf.Game.Arena.ModeTypes.EARN_COINS;
+                            modeType = Protobuf.Game.Arena.ModeTypes.EARN_COINS;
                             break;
                         case 27:
-                            token = Protobuf.Game.Arena.ModeTypes.EARN_SCORE;
+                            modeType = Protobuf.Game.Arena.ModeTypes.EARN_SCORE;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(Protobuf.Game.Arena.ModeTypes), token0);
+                            reader.ThrowEnumException(typeof(Protobuf.Game.Arena.ModeTypes), number);
                             break;
                     }
-                    arenaMode.type = token;
+                    arenaMode.type = modeType;
                     break;
                 case 3:/*description*/
                     if (instance == null)
@@ -175,15 +175,14 @@ public sealed partial class VikingsSerializer : TypeModel {
                     // consumed.
                     do
                     {
-                        System.Collections.Generic.List<Protobuf.Game.Viking> list = vikings;
                         // Each entry is a length-prefixed nested message. StartSubItem limits the
                         // reader to that entry's bytes so the inner Read stops at its end, and
                         // EndSubItem must follow to check the length and move past it. Passing
                         // null makes every entry a new Viking.
-                        global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Protobuf.Game.Viking value0 = Read((Protobuf.Game.Viking)null, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(value, reader);
-                        list.Add(value0);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Protobuf.Game.Viking viking = Read((Protobuf.Game.Viking)null, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        vikings.Add(viking);
                     } while (reader.TryReadFieldHeader(num0));
                     break;
                 case 6:/*obstacles*/
@@ -201,13 +200,12 @@ public sealed partial class VikingsSerializer : TypeModel {
                     int num1 = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Protobuf.Game.StaticObject> list0 = obstacles;
                         // Same pattern as vikings: each obstacle is a separate length-prefixed
                         // sub-message read into a new StaticObject.
-                        global::ProtoBuf.SubItemToken value1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Protobuf.Game.StaticObject value0 = Read((Protobuf.Game.StaticObject)null, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(value1, reader);
-                        list0.Add(value0);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Protobuf.Game.StaticObject obstacle = Read((Protobuf.Game.StaticObject)null, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        obstacles.Add(obstacle);
                     } while (reader.TryReadFieldHeader(num1));
                     break;
                 default:
