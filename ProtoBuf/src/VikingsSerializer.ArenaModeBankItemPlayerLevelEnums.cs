@@ -683,9 +683,9 @@ public sealed partial class VikingsSerializer : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
             // StartSubItem reserves the length prefix and EndSubItem fills it in once the Hero is
             // written, so the two calls must bracket the Write exactly.
-            global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoWriter.StartSubItem(call_viking, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(call_viking, dest);
             Write(call_viking, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Captured unknown fields are written last, after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(playerLevel, dest);
@@ -718,9 +718,9 @@ public sealed partial class VikingsSerializer : TypeModel {
                     // The existing Hero is passed in, so a call_viking field that appears twice is
                     // merged into the same object rather than replacing it.
                     Protobuf.Game.Hero instance = playerLevel.call_viking;
-                    global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     Protobuf.Game.Hero value0 = Read(instance, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(value, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // Only a non-null result is assigned back to call_viking.
                     if(value0 != null)
                     {
@@ -810,9 +810,9 @@ public sealed partial class VikingsSerializer : TypeModel {
         if(unlock_price != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken value = global::ProtoBuf.ProtoWriter.StartSubItem(unlock_price, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(unlock_price, dest);
             Write(unlock_price, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(value, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // required_friends (field 3) and required_stars (field 4) are skipped when zero, keeping
         // the fields in ascending order 1 to 4.
