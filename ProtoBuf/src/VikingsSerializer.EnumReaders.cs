@@ -4,8 +4,8 @@ public sealed partial class VikingsSerializer : TypeModel {
 	/// <summary>
 	/// Every method here has one shape. A non-null value is unboxed to the enum named, which throws
 	/// InvalidCastException before the reader is used unless the boxed value is an int or an enum
-	/// over int. A null value means there is no existing value, so the enum's default is
-	/// passed instead. Read ignores the value it is given, and the number read is returned as object.
+	/// over int. A null value means there is no existing value, so the enum's default is passed
+	/// instead. Read ignores the value it is given, and the enum value it reads is returned boxed.
 	/// </summary>
 	internal static object ReadDeviceType(object value, ProtoBuf.ProtoReader source) { return value != null ? Read((Protobuf.Game.DeviceType)value, source) : Read(default(Protobuf.Game.DeviceType), source); }
 	internal static object ReadActionTarget(object value, ProtoBuf.ProtoReader source) { return value != null ? Read((Protobuf.Game.Action.ActionTarget)value, source) : Read(default(Protobuf.Game.Action.ActionTarget), source); }
